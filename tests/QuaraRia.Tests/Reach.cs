@@ -1,0 +1,74 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace QuaraRia.Tests
+{
+    /// <summary>
+    /// Reaches the private members of the program's forms, as their own events would.
+    /// </summary>
+    static class Reach
+    {
+        const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static object Call(object o, string name, params object[] args)
+        {
+            try
+            {
+                return o.GetType().GetMethod(name, All).Invoke(o, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        public static void Click(object o, string handler) { Call(o, handler, o, EventArgs.Empty); }
+
+        public static T Get<T>(object o, string name)
+        {
+            FieldInfo f = o.GetType().GetField(name, All);
+            return (T)(f != null ? f.GetValue(o) : o.GetType().GetProperty(name, All).GetValue(o));
+        }
+
+        public static void Set(object o, string name, object value) { o.GetType().GetField(name, All).SetValue(o, value); }
+
+        /// <summary>Runs the message loop until the condition holds or the time is up.</summary>
+        public static bool Until(Func<bool> condition, int milliseconds = 10000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!condition())
+            {
+                if (DateTime.Now > end)
+                    return false;
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+            return true;
+        }
+
+        /// <summary>Runs the action on the message loop once a modal form of type T is open.</summary>
+        public static void WhenOpen<T>(Action<T> action) where T : Form
+        {
+            Timer t = new Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f is T && f.Visible)
+                    {
+                        t.Stop();
+                        t.Dispose();
+                        action((T)f);
+                        return;
+                    }
+            };
+            t.Start();
+        }
+
+        public static void ResetSettings()
+        {
+            Properties.Settings.Default.Reset();
+            Properties.Settings.Default.Reload();
+        }
+    }
+}
