@@ -5,7 +5,6 @@ namespace QuaraRia {
     using System.IO;
     using System.IO.Compression;
     using System.Net;
-    using SlimDX.Direct3D9;
     using System.Runtime;
     using System.Diagnostics;
     using System.Management;
@@ -512,7 +511,7 @@ namespace QuaraRia {
             notifyIcon1.Visible = true;
             // The tray tooltip is reset only when not recording. Otherwise whatever text the
             // recorder set is left in place.
-            if (recorderStatus == RecorderStatus.Stoped) {
+            if (recorderStatus == RecordingStatus.pyIdle) {
                 notifyIcon1.Text = "QuaraRia";
             }
             bHiddenInSystemTray = true;

@@ -37,7 +37,7 @@ namespace QuaraRia
 
             Fill_Array_QuaraRia_Resolutions(); 
 
-            bool flag = !this.InitializeDriver();
+            bool flag = !InitializeDriver();
             if (flag)
             {
                 MessageBox.Show(serrorFailedOpenDriver);
@@ -48,7 +48,7 @@ namespace QuaraRia
                 
                 timerStartup.Enabled = true;
             }
-            this.Inform_Main_UI_HWND((long)base.Handle);
+            Inform_Main_UI_HWND((long)base.Handle);
 
             QuaraRia.Properties.Settings.Default.bAppInStartupToStartScreenCapture = true;
             QuaraRia.Properties.Settings.Default.Save();
@@ -332,7 +332,7 @@ namespace QuaraRia
             arrayQuaraRiaResolutions[i_index_closest_resolution].Y);
 
             // start screen render
-            this.Render_Video(s_video_source_to_be_rendered, (long)pbPreview.Handle, arrayQuaraRiaResolutions[i_index_closest_resolution].X, arrayQuaraRiaResolutions[i_index_closest_resolution].Y, arrayQuaraRiaResolutions[i_index_closest_resolution].Y, pbPreview.Width, pbPreview.Height, pbPreview.Height);
+            Render_Video(s_video_source_to_be_rendered, (long)pbPreview.Handle, arrayQuaraRiaResolutions[i_index_closest_resolution].X, arrayQuaraRiaResolutions[i_index_closest_resolution].Y, arrayQuaraRiaResolutions[i_index_closest_resolution].Y, pbPreview.Width, pbPreview.Height, pbPreview.Height);
 
 
             QuaraRia.Properties.Settings.Default.bincludescreen = true;

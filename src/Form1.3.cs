@@ -2,7 +2,6 @@ namespace QuaraRia
 {
     using Manina.Windows.Forms;
     using Microsoft.Win32;
-    using SlimDX.DirectSound;
     using System;
     using System.Collections.Generic;
     using System.Diagnostics;
@@ -21,7 +20,7 @@ namespace QuaraRia
             // 0xfa0 is 4000 characters, the buffer size passed to the device lister. Names come
             // back as "name;name;" and any text after the last ';' is ignored.
             StringBuilder Buffer = new StringBuilder(0xfa0);
-            this.Get_List_Of_Video_Devices(Buffer, Buffer.Capacity);
+            Get_List_Of_Video_Devices(Buffer, Buffer.Capacity);
             string str = Buffer.ToString();
             if (str.Length > 0)
             {
@@ -65,7 +64,7 @@ namespace QuaraRia
         private void Fill_Video_Devices_Without_Selecting_And_Rendering()
         {
             StringBuilder Buffer = new StringBuilder(0xfa0);
-            this.Get_List_Of_Video_Devices(Buffer, Buffer.Capacity);
+            Get_List_Of_Video_Devices(Buffer, Buffer.Capacity);
             string str = Buffer.ToString();
             if (str.Length > 0)
             {
@@ -97,7 +96,7 @@ namespace QuaraRia
         private void Fill_Audio_Devices()
         {
             StringBuilder Buffer = new StringBuilder(0xfa0);
-            this.Get_List_Of_Audio_Devices(Buffer, Buffer.Capacity);
+            Get_List_Of_Audio_Devices(Buffer, Buffer.Capacity);
             string str = Buffer.ToString();
             if (str.Length > 0)
             {
@@ -208,7 +207,7 @@ namespace QuaraRia
         private void comboBoxVideoSource_SelectedIndexChanged(object sender, EventArgs e)
         {
             StringBuilder Buffer = new StringBuilder(0xfa0);
-            this.Enumerate_Webcam_Resolutions(this.comboBoxVideoSource.Text, Buffer, Buffer.Capacity);
+            Enumerate_Webcam_Resolutions(this.comboBoxVideoSource.Text, Buffer, Buffer.Capacity);
             this.comboBoxWebcamResolutions.Items.Clear();
             string str = Buffer.ToString();
             int startIndex = 0;

@@ -31,7 +31,6 @@ namespace QuaraRia
 
         RecordingStatus recorderStatus;
         Point[] arrayQuaraRiaResolutions;
-        ArrayList WatermarkList;
         private ComboBox comboBoxAudioDevice;
         private CheckBox checkBoxAudioSource;
         private ToolStripButton toolStripButton5;

@@ -3,8 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Management;
 using System.Windows.Forms;
-using SlimDX;
-using SlimDX.Direct3D9;
 
 namespace QuaraRia
 {
@@ -18,7 +16,7 @@ namespace QuaraRia
         private System.Drawing.Image DrawWatermarksOverBitmap(System.Drawing.Bitmap bmpSource)
         {
             // No watermarks configured yet. Return a copy of bmpSource.
-            if (Form1.WatermarkList.Count == 0)
+            if (WatermarkList.Count == 0)
             {
                 // A copy is returned even with no layers, so the caller always gets its own bitmap
                 // to dispose.
@@ -497,7 +495,7 @@ namespace QuaraRia
             // The layer path changes only when the library dialog reports success.
             if (!f.bok) { return; }
             WatermarkItem wmi;
-            wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+            wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
             wmi.m_sImagePath = f.spicture;
         }
 
@@ -512,7 +510,7 @@ namespace QuaraRia
                 // The true argument makes FromFile apply the file's embedded colour management.
                 pictureBox3.Image = Image.FromFile(pth, true);
                 WatermarkItem wmi;
-                wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+                wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
                 wmi.m_sImagePath = pth;
 
             }
@@ -719,7 +717,7 @@ namespace QuaraRia
             if (sNewLayerName.Length > 0)
             {
                 // Names must be unique because selection finds a layer by its name.
-                foreach (WatermarkItem wmit in Form1.WatermarkList)
+                foreach (WatermarkItem wmit in WatermarkList)
                 {
                     if (wmit.m_sName == sNewLayerName)
                     {
@@ -745,7 +743,7 @@ namespace QuaraRia
             if (radioButton1.Checked)
             {
                 WatermarkItem wmi;
-                wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+                wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
                 wmi.m_Position = Form1.WatermarkPosition.WIP0;
             }
         }
@@ -756,7 +754,7 @@ namespace QuaraRia
             if (radioButton2.Checked)
             {
                 WatermarkItem wmi;
-                wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+                wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
                 wmi.m_Position = Form1.WatermarkPosition.WIP45;
             }
         }
@@ -767,7 +765,7 @@ namespace QuaraRia
             if (radioButton3.Checked)
             {
                 WatermarkItem wmi;
-                wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+                wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
                 wmi.m_Position = Form1.WatermarkPosition.WIP90;
             }
         }
@@ -778,7 +776,7 @@ namespace QuaraRia
             if (radioButton4.Checked)
             {
                 WatermarkItem wmi;
-                wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+                wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
                 wmi.m_Position = Form1.WatermarkPosition.WIP315;
             }
         }
@@ -789,7 +787,7 @@ namespace QuaraRia
             if (radioButton5.Checked)
             {
                 WatermarkItem wmi;
-                wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+                wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
                 wmi.m_Position = Form1.WatermarkPosition.WIPCenter;
             }
 
@@ -801,7 +799,7 @@ namespace QuaraRia
             if (radioButton6.Checked)
             {
                 WatermarkItem wmi;
-                wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+                wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
                 wmi.m_Position = Form1.WatermarkPosition.WIP135;
             }
         }
@@ -811,7 +809,7 @@ namespace QuaraRia
             if (radioButton7.Checked)
             {
                 WatermarkItem wmi;
-                wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+                wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
                 wmi.m_Position = Form1.WatermarkPosition.WIP270;
 
             }
@@ -824,7 +822,7 @@ namespace QuaraRia
             if (radioButton8.Checked)
             {
                 WatermarkItem wmi;
-                wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+                wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
                 wmi.m_Position = Form1.WatermarkPosition.WIP225;
             }
         }
@@ -835,7 +833,7 @@ namespace QuaraRia
             if (radioButton9.Checked)
             {
                 WatermarkItem wmi;
-                wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+                wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
                 wmi.m_Position = Form1.WatermarkPosition.WIP180;
             }
         }
@@ -844,7 +842,7 @@ namespace QuaraRia
         {
             if (bForceChecked) { bForceChecked = false; return; }
             WatermarkItem wmi;
-            wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+            wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
             // The NumericUpDown value is truncated to int.
             wmi.m_X_Offset = (int)numericUpDown4.Value;
         }
@@ -853,7 +851,7 @@ namespace QuaraRia
         {
             if (bForceChecked) { bForceChecked = false; return; }
             WatermarkItem wmi;
-            wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+            wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
             wmi.m_Y_Offset = (int)numericUpDown3.Value;
         }
 
@@ -861,7 +859,7 @@ namespace QuaraRia
         {
             if (bForceChecked) { bForceChecked = false; return; }
             WatermarkItem wmi;
-            wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+            wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
             // m_Size is a percentage of the frame width and is used by the drawing code as is.
             wmi.m_Size = trackBar1.Value;
         }
@@ -870,7 +868,7 @@ namespace QuaraRia
         {
             if (bForceChecked) { bForceChecked = false; return; }
             WatermarkItem wmi;
-            wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+            wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
             // m_Transparency is read as 0..100 when drawing.
             wmi.m_Transparency = trackBar4.Value;
         }
@@ -884,7 +882,7 @@ namespace QuaraRia
         {
             if (bForceChecked) { bForceChecked = false; return; }
             WatermarkItem wmi;
-            wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+            wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
             wmi.m_b_Text_Bold = checkBox9.Checked;
         }
 
@@ -892,7 +890,7 @@ namespace QuaraRia
         {
             if (bForceChecked) { bForceChecked = false; return; }
             WatermarkItem wmi;
-            wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+            wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
             wmi.m_b_Text_Italic = checkBox7.Checked;
         }
 
@@ -900,7 +898,7 @@ namespace QuaraRia
         {
             if (bForceChecked) { bForceChecked = false; return; }
             WatermarkItem wmi;
-            wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+            wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
             wmi.m_b_Text_Underline = checkBox3.Checked;
         }
 
@@ -908,7 +906,7 @@ namespace QuaraRia
         {
             if (bForceChecked) { bForceChecked = false; return; }
             WatermarkItem wmi;
-            wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+            wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
             wmi.m_b_Text_Strikeout = checkBox4.Checked;
 
         }
@@ -921,7 +919,7 @@ namespace QuaraRia
             {
                 button16.BackColor = colorDialog1.Color;
                 WatermarkItem wmi;
-                wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+                wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
                 wmi.m_color_Text_Face = colorDialog1.Color;
             }
 
@@ -931,7 +929,7 @@ namespace QuaraRia
         {
             if (bForceChecked) { bForceChecked = false; return; }
             WatermarkItem wmi;
-            wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+            wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
             wmi.m_b_Text_Stroke = checkBox6.Checked;
         }
 
@@ -941,7 +939,7 @@ namespace QuaraRia
             {
                 button15.BackColor = colorDialog1.Color;
                 WatermarkItem wmi;
-                wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+                wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
                 wmi.m_color_Text_Stroke = colorDialog1.Color;
             }
 
@@ -951,7 +949,7 @@ namespace QuaraRia
         {
             if (bForceChecked) { bForceChecked = false; return; }
             WatermarkItem wmi;
-            wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+            wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
             wmi.m_b_Text_Background = checkBox5.Checked;
         }
 
@@ -961,7 +959,7 @@ namespace QuaraRia
             {
                 button14.BackColor = colorDialog1.Color;
                 WatermarkItem wmi;
-                wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+                wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
                 wmi.m_color_Text_Background = colorDialog1.Color;
             }
         }
@@ -970,7 +968,7 @@ namespace QuaraRia
         {
             if (bForceChecked) { bForceChecked = false; return; }
             WatermarkItem wmi;
-            wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+            wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
             wmi.m_b_Text_Border = checkBox8.Checked;
         }
 
@@ -980,7 +978,7 @@ namespace QuaraRia
             {
                 button17.BackColor = colorDialog1.Color;
                 WatermarkItem wmi;
-                wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+                wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
                 wmi.m_color_Text_Border = colorDialog1.Color;
             }
 
@@ -994,7 +992,7 @@ namespace QuaraRia
             // back.
             try
             {
-                wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+                wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
                 wmi.m_font_index = fontComboBox1.SelectedIndex;
             }
             catch { }
@@ -1006,7 +1004,7 @@ namespace QuaraRia
             if (radioButton20.Checked)
             {
                 WatermarkItem wmi;
-                wmi = (WatermarkItem)Form1.WatermarkList[iCurrentWatermarkIndex];
+                wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
                 wmi.m_Position = Form1.WatermarkPosition.WIP0;
             }
 

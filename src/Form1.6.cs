@@ -2,8 +2,6 @@ using System;
 using System.Drawing.Imaging;
 using System.Management;
 using System.Windows.Forms;
-using SlimDX;
-using SlimDX.Direct3D9;
 namespace QuaraRia
 {
     public partial class Form1 : Form

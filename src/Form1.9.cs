@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Design;
 using System.IO;
 using System.Windows.Forms;
-using ImageListView;
 using System.Management;
 using Sonic;
 using System.Linq;
@@ -12,9 +11,7 @@ using System.Linq;
 using System.Drawing.Imaging;
 using Gma.System.MouseKeyHook;
 using FontCombo;
-using COMMON;
 using Microsoft.Win32;
-using woanware;
 
 namespace QuaraRia
 {
@@ -531,7 +528,7 @@ namespace QuaraRia
             // the Hide button.
             if (this.bHiddenByButtonHide == false)
             {
-                if (this.recorderStatus != RecordingStatus.Stopped)
+                if (this.recorderStatus != RecordingStatus.pyIdle)
                     Record_Stop();
             }
 

@@ -1457,7 +1457,7 @@ namespace QuaraRia
         /// alpha value is skipped, so the result is always opaque. Only colours built with
         /// Color.FromArgb have this text form.
         /// </summary>
-        private Color ColorFromString(string scolor)
+        internal static Color ColorFromString(string scolor)
         {
 
             //The string has ex.:  Color [A=255, R=228, G=13, B=211]
