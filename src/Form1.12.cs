@@ -91,6 +91,7 @@ namespace QuaraRia
         FormScreenCaptureFPSToolbar frmScreenCaptureFPSToolbar;
         FormSlideshowSecondsIntervalToolbar frmSlideshowSecondsIntervalToolbar;
         IKeyboardMouseEvents m_GlobalHook;
+        Form[] formsHiddenForDrawing = new Form[0];
 
         public Form1()
         {
@@ -175,6 +176,93 @@ namespace QuaraRia
             using (MemoryMappedViewAccessor accessor = mmf.CreateViewAccessor(0, isize))
                 accessor.ReadArray(0, bytes, 0, isize);
             return bytes;
+        }
+
+        /// <summary>
+        /// The commands that the toolbars send with WM_COMMAND (wParam the code, lParam its value).
+        /// </summary>
+        protected override void WndProc(ref Message m)
+        {
+            if (m.Msg != WM_COMMAND || m.WParam.ToInt32() < 0xFF00 || m.WParam.ToInt32() > 0xFF23)
+            {
+                base.WndProc(ref m);
+                return;
+            }
+            int icode = m.WParam.ToInt32();
+            int iparam = m.LParam.ToInt32();
+            CheckBox[] sources = { checkBoxScreen, checkBoxWebcam, checkBoxMovie, checkBoxSlideshow, checkBoxColor, checkBoxOverlays, checkBox2 };
+            if (icode <= 0xFF06)
+                sources[icode - 0xFF00].Checked = iparam == 1;
+            else if (icode >= 0xFF13 && icode <= 0xFF19)
+                Re_Order_Video_Sources(icode - 0xFF13);
+            switch (icode)
+            {
+                case WM_COMMAND_SHOW_DRAW_TOOLBAR:
+                    if (frmDrawToolbarDettached == null)
+                    {
+                        frmDrawToolbarDettached = new FormDrawToolbarDettached();
+                        frmDrawToolbarDettached.hWndMainUI = Handle.ToInt64();
+                        frmDrawToolbarDettached.FormClosed += new FormClosedEventHandler(frmDrawToolbarDettached_FormClosed);
+                    }
+                    frmDrawToolbarDettached.Show();
+                    timerShowDrawToolbarStep1.Enabled = true;
+                    break;
+                case 0xFF09:
+                    if (frmCameraDettached == null)
+                    {
+                        frmCameraDettached = new FormCameraDettached();
+                        frmCameraDettached.FormClosed += new FormClosedEventHandler(frmCameraDettached_FormClosed);
+                    }
+                    frmCameraDettached.Show();
+                    timerfrmCameraDettachedShowAfterCallStep1.Enabled = true;
+                    break;
+                case 0xFF0A:
+                case 0xFF0B:
+                    foreach (Form f in new Form[] { frmCameraDettached, frmDrawToolbarDettached })
+                        if (f != null)
+                            f.Visible = icode == 0xFF0B;
+                    break;
+                case 0xFF0C:
+                case 0xFF0D:
+                    timerCaptureScreen.Enabled = icode == 0xFF0D;
+                    break;
+                case 0xFF11:
+                    formsHiddenForDrawing = new Form[] { this, frmToolbar, frmCameraDettached, frmDrawToolbarDettached }.Where(f => f != null && f.Visible).ToArray();
+                    foreach (Form f in formsHiddenForDrawing)
+                        f.Hide();
+                    break;
+                case 0xFF12:
+                    foreach (Form f in formsHiddenForDrawing)
+                        f.Show();
+                    break;
+                case 0xFF1A:
+                    comboBoxScreenCaptureFPS.SelectedIndex = iparam - 1;
+                    break;
+                case 0xFF1B:
+                    new RadioButton[] { radioButton27, radioButton26, radioButton25, radioButton24, radioButton23, radioButton22, radioButton21, radioButton11, radioButton10 }[iparam].Checked = true;
+                    break;
+                case 0xFF1C:
+                    new RadioButton[] { radioButton36, radioButton33, radioButton30 }[iparam].Checked = true;
+                    break;
+                case 0xFF1D:
+                    Play_Movie();
+                    break;
+                case 0xFF1E:
+                    Pause_Movie();
+                    break;
+                case 0xFF1F:
+                    Stop_Movie();
+                    break;
+                case 0xFF20:
+                    Position_Movie_0_to_100_Percentage(iparam);
+                    break;
+                case 0xFF22:
+                    numericUpDown2.Value = iparam;
+                    break;
+                case 0xFF23:
+                    buttonPlaySlideshow_Click(this, EventArgs.Empty);
+                    break;
+            }
         }
 
         private void SetKeyboardHook(bool bset)

@@ -591,6 +591,8 @@ namespace QuaraRia
             // not seek the movie to where it already is.
             this.bForcedTrackBar1ValueChange = true;
             this.trackBarVideoPosition.Value = (int)i;
+            if (frmMovieToolbar != null)
+                Send_Position_Movie_0_to_100_Percentage_Back_To_Movie_Toolbar();
         }
 
 

@@ -664,9 +664,9 @@ namespace QuaraRia
                                     break;
                             }
                             bForceChecked = true;
-                            numericUpDown5.Value = (decimal)wmi.m_X_Offset;
+                            numericUpDown7.Value = (decimal)wmi.m_X_Offset;
                             bForceChecked = true;
-                            numericUpDown4.Value = (decimal)wmi.m_Y_Offset;
+                            numericUpDown5.Value = (decimal)wmi.m_Y_Offset;
                             bForceChecked = true;
                             numericUpDown6.Value = (decimal)wmi.m_rotation_angle;
                             bForceChecked = true;
