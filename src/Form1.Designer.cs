@@ -1454,9 +1454,10 @@ namespace QuaraRia
             this.toolStripButton10});
             this.toolStrip2.Location = new System.Drawing.Point(0, 0);
             this.toolStrip2.Name = "toolStrip2";
-            this.toolStrip2.Size = new System.Drawing.Size(290, 25);
+            this.toolStrip2.Size = new System.Drawing.Size(290, 50);
             this.toolStrip2.TabIndex = 0;
             this.toolStrip2.Dock = System.Windows.Forms.DockStyle.None;
+            this.toolStrip2.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.Flow;
             // 
             // toolStripButton3
             // 
@@ -1488,7 +1489,7 @@ namespace QuaraRia
             // 
             // label10
             // 
-            this.label10.Location = new System.Drawing.Point(3, 45);
+            this.label10.Location = new System.Drawing.Point(3, 60);
             this.label10.Name = "label10";
             this.label10.TabIndex = 1;
             this.label10.Text = "Seconds per picture";
@@ -1496,17 +1497,18 @@ namespace QuaraRia
             // 
             // numericUpDown2
             // 
-            this.numericUpDown2.Location = new System.Drawing.Point(3, 65);
+            this.numericUpDown2.Location = new System.Drawing.Point(3, 80);
             this.numericUpDown2.Name = "numericUpDown2";
             this.numericUpDown2.Size = new System.Drawing.Size(80, 23);
             this.numericUpDown2.TabIndex = 2;
             this.numericUpDown2.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.numericUpDown2.Maximum = new decimal(new int[] { 3600, 0, 0, 0 });
+            this.numericUpDown2.Value = new decimal(new int[] { 1, 0, 0, 0 });
             this.numericUpDown2.ValueChanged += new System.EventHandler(this.numericUpDown2_ValueChanged_1);
             // 
             // buttonPlaySlideshow
             // 
-            this.buttonPlaySlideshow.Location = new System.Drawing.Point(3, 100);
+            this.buttonPlaySlideshow.Location = new System.Drawing.Point(3, 115);
             this.buttonPlaySlideshow.Name = "buttonPlaySlideshow";
             this.buttonPlaySlideshow.Size = new System.Drawing.Size(40, 32);
             this.buttonPlaySlideshow.TabIndex = 3;
@@ -1774,7 +1776,7 @@ namespace QuaraRia
             this.trackBar1.Name = "trackBar1";
             this.trackBar1.Size = new System.Drawing.Size(340, 45);
             this.trackBar1.TabIndex = 5;
-            this.trackBar1.Minimum = 1;
+            this.trackBar1.Minimum = 0;
             this.trackBar1.Maximum = 100;
             this.trackBar1.TickFrequency = 10;
             this.trackBar1.ValueChanged += new System.EventHandler(this.trackBar1_ValueChanged_1);
@@ -2106,7 +2108,7 @@ namespace QuaraRia
             this.trackBar3.Name = "trackBar3";
             this.trackBar3.Size = new System.Drawing.Size(250, 45);
             this.trackBar3.TabIndex = 8;
-            this.trackBar3.Minimum = 1;
+            this.trackBar3.Minimum = 0;
             this.trackBar3.Maximum = 100;
             this.trackBar3.TickFrequency = 10;
             this.trackBar3.ValueChanged += new System.EventHandler(this.trackBar3_ValueChanged);
@@ -2937,10 +2939,10 @@ namespace QuaraRia
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1100, 760);
-            this.Controls.Add(this.menuStrip1);
-            this.Controls.Add(this.toolStrip1);
-            this.Controls.Add(this.statusStrip1);
             this.Controls.Add(this.tabControl1);
+            this.Controls.Add(this.statusStrip1);
+            this.Controls.Add(this.toolStrip1);
+            this.Controls.Add(this.menuStrip1);
             this.Font = new System.Drawing.Font("Verdana", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MainMenuStrip = this.menuStrip1;
