@@ -65,6 +65,23 @@ namespace QuaraRia.Tests
             t.Start();
         }
 
+        /// <summary>
+        /// A Form1 as its startup leaves it after the licence check (which refuses here, so it
+        /// is never shown): labelled, output 640x480, sources in the startup order, fonts listed.
+        /// </summary>
+        public static Form1 MainWindow()
+        {
+            ResetSettings();
+            var form = new Form1();
+            Call(form, "SetLang");
+            Call(form, "Fill_Array_QuaraRia_Resolutions");
+            Set(form, "bmpSlideshowMatrix", new System.Drawing.Bitmap(1, 1));
+            Get<ComboBox>(form, "comboBoxQuaraRiaResolutions").SelectedIndex = 2;
+            Set(form, "arrayOrderVideoSources", new[] { 6, 5, 4, 3, 2, 1, 0 });
+            Get<FontCombo.FontComboBox>(form, "fontComboBox1").Populate(false);
+            return form;
+        }
+
         public static void ResetSettings()
         {
             Properties.Settings.Default.Reset();
