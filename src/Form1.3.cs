@@ -558,7 +558,7 @@ namespace QuaraRia
 
             if (audioPlayerStatus != PlayingStatus.pyPlaying) { return; }
 
-            int ipos = this.trackBarVideoPosition.Value;
+            long ipos = this.trackBarVideoPosition.Value;
             ipos *= 10000000;
             this.m_Playback.Position = ipos;
         }
@@ -646,7 +646,7 @@ namespace QuaraRia
 
             // Converts a percentage to a position: Maximum 300 and iperc 50 give 150 seconds,
             // which is 1,500,000,000 playback units.
-            int iSecPos = this.trackBarVideoPosition.Maximum * iperc / 100;
+            long iSecPos = this.trackBarVideoPosition.Maximum * iperc / 100;
             iSecPos *= 10000000;
             this.m_Playback.Position = iSecPos;
         }
