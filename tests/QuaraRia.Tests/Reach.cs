@@ -11,11 +11,20 @@ namespace QuaraRia.Tests
     {
         const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 
+        // The program's own type of o, which a test may build as a subclass.
+        static Type Of(object o)
+        {
+            Type t = o.GetType();
+            while (t.Assembly == typeof(Reach).Assembly)
+                t = t.BaseType;
+            return t;
+        }
+
         public static object Call(object o, string name, params object[] args)
         {
             try
             {
-                return o.GetType().GetMethod(name, All).Invoke(o, args);
+                return Of(o).GetMethod(name, All).Invoke(o, args);
             }
             catch (TargetInvocationException e)
             {
@@ -27,11 +36,11 @@ namespace QuaraRia.Tests
 
         public static T Get<T>(object o, string name)
         {
-            FieldInfo f = o.GetType().GetField(name, All);
-            return (T)(f != null ? f.GetValue(o) : o.GetType().GetProperty(name, All).GetValue(o));
+            FieldInfo f = Of(o).GetField(name, All);
+            return (T)(f != null ? f.GetValue(o) : Of(o).GetProperty(name, All).GetValue(o));
         }
 
-        public static void Set(object o, string name, object value) { o.GetType().GetField(name, All).SetValue(o, value); }
+        public static void Set(object o, string name, object value) { Of(o).GetField(name, All).SetValue(o, value); }
 
         /// <summary>Runs the message loop until the condition holds or the time is up.</summary>
         public static bool Until(Func<bool> condition, int milliseconds = 10000)
@@ -69,10 +78,13 @@ namespace QuaraRia.Tests
         /// A Form1 as its startup leaves it after the licence check (which refuses here, so it
         /// is never shown): labelled, output 640x480, sources in the startup order, fonts listed.
         /// </summary>
-        public static Form1 MainWindow()
+        public static Form1 MainWindow() { return MainWindow<Form1>(); }
+
+        /// <summary>The same, built as T (a Form1 that a test changes in one way).</summary>
+        public static T MainWindow<T>() where T : Form1, new()
         {
             ResetSettings();
-            var form = new Form1();
+            var form = new T();
             Call(form, "SetLang");
             Call(form, "Fill_Array_QuaraRia_Resolutions");
             Set(form, "bmpSlideshowMatrix", new System.Drawing.Bitmap(1, 1));
