@@ -84,6 +84,8 @@ namespace QuaraRia.Tests
 
         public static void ResetSettings()
         {
+            // Mono resets only the values already loaded: load them first.
+            _ = Properties.Settings.Default.sLanguage;
             Properties.Settings.Default.Reset();
             Properties.Settings.Default.Reload();
         }
