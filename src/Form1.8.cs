@@ -207,10 +207,10 @@ namespace QuaraRia
                         bCaptureMovieFrame = false;
                     }
                 }
-                else if (bmpMovieLast != null)
+                if (bmpMovie == null && bmpMovieLast != null)
                 {
-                    // With one grabbed file or none, the last fitted frame is reused. It is cloned
-                    // because bmpMovie is disposed at the end of the tick.
+                    // Between grabs the last fitted frame is reused. It is cloned because bmpMovie
+                    // is disposed at the end of the tick.
                     bmpMovie = CloneImage(bmpMovieLast);
 
                 }
@@ -257,8 +257,9 @@ namespace QuaraRia
 
             if (bInvertVideoSentToDriver == true)
             {
-                // Only a clone is flipped, so the previews above keep the unflipped picture.
-                imgInverted = CloneImage(bmpVideoMixed);
+                // Only a clone is flipped, so the previews above keep the unflipped picture. It is
+                // an exact Clone(): libgdiplus does not flip a bitmap redrawn through Graphics.
+                imgInverted = (Image)bmpVideoMixed.Clone();
                 imgInverted.RotateFlip(RotateFlipType.RotateNoneFlipX);
                 // GetHbitmap creates a GDI bitmap that the caller owns. It is released with
                 // DeleteObject at the end of the tick.
