@@ -378,8 +378,8 @@ namespace QuaraRia
             string scameraname = "QuaraRia Video Camera";
 
             // Set before SelectedIndex so the change handler does not rebuild the graph a second
-            // time. SelectedIndexChanged is raised only when the index actually differs. If it
-            // does not differ, the flag stays set until the next change.
+            // time. SelectedIndexChanged is raised only when the index actually differs, so the
+            // flag is cleared after the selection.
             bForcedComboboxQuaraRiaResolutionsSelect = true;
             // The saved monitor index must be below the number of screens, or ElementAt throws.
             // Find_Closest_Resolution's result is read back from i_index_closest_resolution below.
@@ -390,6 +390,7 @@ namespace QuaraRia
             Properties.Settings.Default.Save();
 
             comboBoxQuaraRiaResolutions.SelectedIndex = i_index_closest_resolution;
+            bForcedComboboxQuaraRiaResolutionsSelect = false;
 
             this.bmpSlideshowMatrix.Dispose();
 
@@ -414,6 +415,7 @@ namespace QuaraRia
              bForcedComboboxQuaraRiaResolutionsSelect = true;
 
             comboBoxQuaraRiaResolutions.SelectedIndex = i_index_closest_resolution;
+            bForcedComboboxQuaraRiaResolutionsSelect = false;
 
             this.bmpSlideshowMatrix.Dispose();
 
