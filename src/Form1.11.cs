@@ -21,7 +21,6 @@ namespace QuaraRia
                     // Cancelling a scheduled start stops the countdown and resets the display.
                     this.timerSecondsBeforeStartingRecording.Enabled = false;
                     this.labelCronometer.Text = "00:00:00";
-                    return;
                 }
                 else
                 {
@@ -32,8 +31,7 @@ namespace QuaraRia
                     this.timerSecondsBeforeStartingRecording.Enabled = true;
                 }
             }
-            // Reached when the dialog was dismissed or a countdown was started, but not on the
-            // cancel path above.
+            // Reached however the dialog ended.
             QuaraRia.Properties.Settings.Default.bShowingModalDialog = false;
             QuaraRia.Properties.Settings.Default.Save();
         }

@@ -639,9 +639,12 @@ namespace QuaraRia
                 frmEnterTextForDrawing.sTextEntered = Settings.Default.sDrawingText;
                 frmEnterTextForDrawing.ShowDialog();
                 // On cancel this returns before the minimize message and the drawing timer, so no
-                // freeze session starts, and bShowingModalDialog stays true.
+                // freeze session starts.
                 if (frmEnterTextForDrawing.bok == false) // cancel
+                {
+                    Settings.Default.bShowingModalDialog = false;
                     return;
+                }
                 Settings.Default.sDrawingText = frmEnterTextForDrawing.sTextEntered;
                 Settings.Default.sDrawingFont = frmEnterTextForDrawing.sFontName;
                 Settings.Default.iDrawingTextFontSize = frmEnterTextForDrawing.ifontSize;

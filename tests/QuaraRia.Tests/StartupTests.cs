@@ -77,6 +77,27 @@ namespace QuaraRia.Tests
         }
 
         [Fact]
+        public void CancelledDialogsLetThePeriodicLicenceCheckRunAgain()
+        {
+            // timerCheckLicenseStatusWithServer skips its check while bShowingModalDialog is set.
+            using (var form = Reach.MainWindow())
+            {
+                Reach.WhenOpen<FormRecordWithTimer>(dialog => Reach.Click(dialog, "buttonQuit_Click"));
+                Reach.Click(form, "toolStripButton11_Click");
+                Assert.True(Properties.Settings.Default.bShowingModalDialog);
+                Reach.Click(form, "timerShowRecordWithTimer_Tick");
+                Assert.False(Reach.Get<Timer>(form, "timerSecondsBeforeStartingRecording").Enabled);
+                Assert.False(Properties.Settings.Default.bShowingModalDialog);
+            }
+            var toolbar = new FormDrawToolbarDettached();
+            Properties.Settings.Default.i_current_draw_tool = 4;
+            Reach.WhenOpen<FormEnterTextForDrawing>(dialog => Reach.Click(dialog, "buttonCancel_Click"));
+            Reach.Click(toolbar, "timerShowPencilWarning_Tick");
+            Assert.False(Properties.Settings.Default.bShowingModalDialog);
+            Assert.False(Reach.Get<Timer>(toolbar, "timerHideUIBeforeDrawing").Enabled);
+        }
+
+        [Fact]
         public void HotkeyCombosKeepTheSavedLettersAndRefuseALetterAlreadyUsed()
         {
             Reach.ResetSettings();
