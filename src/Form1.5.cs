@@ -696,6 +696,7 @@ namespace QuaraRia
                     break;
                 }
             }
+            bForceChecked = false;
             listView2.Select();
        }
 
