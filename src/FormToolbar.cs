@@ -355,19 +355,19 @@ namespace QuaraRia
             switch (Properties.Settings.Default.iScreenCaptureMode)
             {
                 case 0:
-                    popupmenuScreenCaptureMode.Items[0].BackColor = Color.Yellow;
-                    popupmenuScreenCaptureMode.Items[1].BackColor = Color.White;
-                    popupmenuScreenCaptureMode.Items[2].BackColor = Color.White;
+                    typeOfCaptureToolStripMenuItem.DropDownItems[0].BackColor = Color.Yellow;
+                    typeOfCaptureToolStripMenuItem.DropDownItems[1].BackColor = Color.White;
+                    typeOfCaptureToolStripMenuItem.DropDownItems[2].BackColor = Color.White;
                     break;
                 case 1:
-                    popupmenuScreenCaptureMode.Items[0].BackColor = Color.White;
-                    popupmenuScreenCaptureMode.Items[1].BackColor = Color.Yellow;
-                    popupmenuScreenCaptureMode.Items[2].BackColor = Color.White;
+                    typeOfCaptureToolStripMenuItem.DropDownItems[0].BackColor = Color.White;
+                    typeOfCaptureToolStripMenuItem.DropDownItems[1].BackColor = Color.Yellow;
+                    typeOfCaptureToolStripMenuItem.DropDownItems[2].BackColor = Color.White;
                     break;
                 case 2:
-                    popupmenuScreenCaptureMode.Items[0].BackColor = Color.White;
-                    popupmenuScreenCaptureMode.Items[1].BackColor = Color.White;
-                    popupmenuScreenCaptureMode.Items[2].BackColor = Color.Yellow;
+                    typeOfCaptureToolStripMenuItem.DropDownItems[0].BackColor = Color.White;
+                    typeOfCaptureToolStripMenuItem.DropDownItems[1].BackColor = Color.White;
+                    typeOfCaptureToolStripMenuItem.DropDownItems[2].BackColor = Color.Yellow;
                     break;
             }
             popupmenuScreenCaptureMode.Refresh();
