@@ -117,6 +117,7 @@ namespace QuaraRia {
                             w.m_sImagePath += "\\SelectImage-de.png";
                             break;
                     }
+                    w.m_sImagePath = w.m_sImagePath.Replace('\\', Path.DirectorySeparatorChar);
                 }
                 stextpw = READ_VALUE(saux1pw, "m_Position", sfileinitoopenofoverlayprofile, "-1");
                 w.m_Position = (WatermarkPosition)Int32.Parse(stextpw);

@@ -442,6 +442,7 @@ namespace QuaraRia
                         wmi.m_sImagePath += "\\SelectImage-he.png";
                         break;
                 }
+                wmi.m_sImagePath = wmi.m_sImagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
                 wmi.m_Size = 50;

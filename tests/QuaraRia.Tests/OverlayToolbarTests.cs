@@ -82,11 +82,6 @@ namespace QuaraRia.Tests
             }
         }
 
-        [DllImport("libc")]
-        static extern int symlink(string target, string link);
-        [DllImport("libc")]
-        static extern int unlink(string path);
-
         [Fact]
         public void OverlaysAreAddedByNameEditedSavedDeletedAndLoadedBack()
         {
@@ -95,80 +90,69 @@ namespace QuaraRia.Tests
                 var layers = C<ArrayList>(form, "WatermarkList");
                 var list = C<ListView>(form, "listView2");
                 Assert.NotEqual(IntPtr.Zero, list.Handle); // the list keeps a selection once it is on screen
-                // libgdiplus opens files natively, where MONO_IOMAP does not reach: the placeholder
-                // path appPath + "\SelectImage.png" is given the file it names on Windows.
-                string app = C<string>(form, "appPath");
-                symlink(Path.Combine(app, "SelectImage.png"), app + "\\SelectImage.png");
-                try
+                Action<string, string> add = (kind, name) =>
                 {
-                    Action<string, string> add = (kind, name) =>
-                    {
-                        WhenOpen("FormGetLayerName", f => { C<TextBox>(f, "textBox1").Text = name; Reach.Click(f, "buttonOK_Click"); });
-                        Reach.Call(form, "timerAdd" + kind + "Watermark_Tick", null, EventArgs.Empty);
-                    };
-                    add("Text", "Title");
-                    Assert.True(Reach.Until(() => layers.Count == 1));
-                    add("Image", "Logo");
-                    Assert.True(Reach.Until(() => layers.Count == 2 && C<PictureBox>(form, "pictureBox3").Image != null));
-                    string refused = null;
-                    WhenOpen("MessageBoxForm", box => { refused = C<string>(box, "msgbox_text"); box.Close(); });
-                    add("Text", "Logo");
-                    Assert.Equal("This name is already used.", refused);
-                    Assert.Equal(2, list.Items.Count);
+                    WhenOpen("FormGetLayerName", f => { C<TextBox>(f, "textBox1").Text = name; Reach.Click(f, "buttonOK_Click"); });
+                    Reach.Call(form, "timerAdd" + kind + "Watermark_Tick", null, EventArgs.Empty);
+                };
+                add("Text", "Title");
+                Assert.True(Reach.Until(() => layers.Count == 1));
+                add("Image", "Logo");
+                Assert.True(Reach.Until(() => layers.Count == 2 && C<PictureBox>(form, "pictureBox3").Image != null));
+                string refused = null;
+                WhenOpen("MessageBoxForm", box => { refused = C<string>(box, "msgbox_text"); box.Close(); });
+                add("Text", "Logo");
+                Assert.Equal("This name is already used.", refused);
+                Assert.Equal(2, list.Items.Count);
 
-                    Action<int> select = index =>
-                    {
-                        list.SelectedItems.Clear();
-                        list.Items[index].Selected = true;
-                        Assert.True(Reach.Until(() => C<int>(form, "iCurrentWatermarkIndex") == index && C<TabControl>(form, "tabControl2").SelectedIndex == 1 - index));
-                        Reach.Until(() => false, 200);
-                    };
-                    select(0);
-                    // The first edit after the selection counts too.
-                    Edit(form, "numericUpDown7=12 numericUpDown5=34 numericUpDown6=45 radioButton12 trackBar3=30 trackBar2=20 checkBox9 checkBox7 checkBox3 checkBox4 checkBox5 checkBox6 checkBox8");
-                    C<ComboBox>(form, "fontComboBox1").SelectedIndex = 1;
-                    int blue = 1;
-                    foreach (string button in new[] { "button16", "button14", "button15", "button17" })
-                    {
-                        WhenOpen("DialogForm", d => { C<ColorDialog>(form, "colorDialog1").Color = Color.FromArgb(0, 0, blue++); d.DialogResult = DialogResult.OK; });
-                        Reach.Click(form, button + "_Click_1");
-                    }
-                    WhenOpen("FormEnterTextForWatermark", f => { C<TextBox>(f, "textBox1").Text = "Hello"; Reach.Click(f, "buttonOK_Click"); });
-                    Reach.Click(form, "button1_Click_2");
-                    Assert.Equal("Title;Hello;;WTText;WIP180;30;20;12;34;1;45;0;True;True;True;True;True;True;True;0.0.1;0.0.2;0.0.3;0.0.4", Dump(layers[0]));
-
-                    select(1);
-                    Edit(form, "numericUpDown4=7 numericUpDown3=8 radioButton9 trackBar1=25 trackBar4=40");
-                    string picture = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
-                    new Bitmap(10, 5).Save(picture);
-                    AnswerFileDialog(picture);
-                    Reach.Click(form, "button11_Click_1");
-                    Assert.Equal(new Size(10, 5), C<PictureBox>(form, "pictureBox3").Image.Size);
-                    Assert.StartsWith("Logo;;" + picture + ";WTImage;WIP180;25;40;7;8;", Dump(layers[1]));
-
-                    string[] saved = layers.Cast<object>().Select(Dump).ToArray();
-                    string profile = Path.ChangeExtension(picture, ".txt");
-                    AnswerFileDialog(profile);
-                    Reach.Click(form, "button18_Click");
-                    Assert.StartsWith("[text0]\nm_sName=Title\nm_sText=Hello\n", File.ReadAllText(profile));
-                    Reach.Click(form, "button2_Click");
-                    Assert.Equal("Title", list.Items.Cast<ListViewItem>().Single().Text);
-                    Reach.Click(form, "button4_Click");
-                    Assert.Empty(layers);
-                    Assert.False(C<CheckBox>(form, "checkBoxOverlays").Enabled);
-
-                    AnswerFileDialog(profile);
-                    Reach.Click(form, "button19_Click");
-                    Assert.True(Reach.Until(() => layers.Count == 2));
-                    Assert.Equal(saved, layers.Cast<object>().Select(Dump));
-                    Assert.True(C<CheckBox>(form, "checkBoxOverlays").Checked);
-                    select(0);
-                    Assert.Equal(new[] { 12m, 34m, 45m }, new[] { "numericUpDown7", "numericUpDown5", "numericUpDown6" }.Select(n => C<NumericUpDown>(form, n).Value));
-                }
-                finally
+                Action<int> select = index =>
                 {
-                    unlink(app + "\\SelectImage.png");
+                    list.SelectedItems.Clear();
+                    list.Items[index].Selected = true;
+                    Assert.True(Reach.Until(() => C<int>(form, "iCurrentWatermarkIndex") == index && C<TabControl>(form, "tabControl2").SelectedIndex == 1 - index));
+                    Reach.Until(() => false, 200);
+                };
+                select(0);
+                // The first edit after the selection counts too.
+                Edit(form, "numericUpDown7=12 numericUpDown5=34 numericUpDown6=45 radioButton12 trackBar3=30 trackBar2=20 checkBox9 checkBox7 checkBox3 checkBox4 checkBox5 checkBox6 checkBox8");
+                C<ComboBox>(form, "fontComboBox1").SelectedIndex = 1;
+                int blue = 1;
+                foreach (string button in new[] { "button16", "button14", "button15", "button17" })
+                {
+                    WhenOpen("DialogForm", d => { C<ColorDialog>(form, "colorDialog1").Color = Color.FromArgb(0, 0, blue++); d.DialogResult = DialogResult.OK; });
+                    Reach.Click(form, button + "_Click_1");
                 }
+                WhenOpen("FormEnterTextForWatermark", f => { C<TextBox>(f, "textBox1").Text = "Hello"; Reach.Click(f, "buttonOK_Click"); });
+                Reach.Click(form, "button1_Click_2");
+                Assert.Equal("Title;Hello;;WTText;WIP180;30;20;12;34;1;45;0;True;True;True;True;True;True;True;0.0.1;0.0.2;0.0.3;0.0.4", Dump(layers[0]));
+
+                select(1);
+                Edit(form, "numericUpDown4=7 numericUpDown3=8 radioButton9 trackBar1=25 trackBar4=40");
+                string picture = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+                new Bitmap(10, 5).Save(picture);
+                AnswerFileDialog(picture);
+                Reach.Click(form, "button11_Click_1");
+                Assert.Equal(new Size(10, 5), C<PictureBox>(form, "pictureBox3").Image.Size);
+                Assert.StartsWith("Logo;;" + picture + ";WTImage;WIP180;25;40;7;8;", Dump(layers[1]));
+
+                string[] saved = layers.Cast<object>().Select(Dump).ToArray();
+                string profile = Path.ChangeExtension(picture, ".txt");
+                AnswerFileDialog(profile);
+                Reach.Click(form, "button18_Click");
+                Assert.StartsWith("[text0]\nm_sName=Title\nm_sText=Hello\n", File.ReadAllText(profile));
+                Reach.Click(form, "button2_Click");
+                Assert.Equal("Title", list.Items.Cast<ListViewItem>().Single().Text);
+                Reach.Click(form, "button4_Click");
+                Assert.Empty(layers);
+                Assert.False(C<CheckBox>(form, "checkBoxOverlays").Enabled);
+
+                AnswerFileDialog(profile);
+                Reach.Click(form, "button19_Click");
+                Assert.True(Reach.Until(() => layers.Count == 2));
+                Assert.Equal(saved, layers.Cast<object>().Select(Dump));
+                Assert.True(C<CheckBox>(form, "checkBoxOverlays").Checked);
+                select(0);
+                Assert.Equal(new[] { 12m, 34m, 45m }, new[] { "numericUpDown7", "numericUpDown5", "numericUpDown6" }.Select(n => C<NumericUpDown>(form, n).Value));
             }
         }
 
