@@ -6,7 +6,6 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.IO.MemoryMappedFiles;
 using System.Linq;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -65,24 +64,6 @@ namespace QuaraRia.Tests
             using (var view = map.CreateViewAccessor())
                 view.WriteArray(0, bytes, 0, bytes.Length);
             return map;
-        }
-
-        [DllImport("libc")] static extern int dup(int fd);
-        [DllImport("libc")] static extern int dup2(int fd, int fd2);
-        [DllImport("libc")] static extern int close(int fd);
-
-        /// <summary>What the native stand-ins print while the action runs.</summary>
-        static string Native(Action action)
-        {
-            string log = Path.GetTempFileName();
-            int saved = dup(2);
-            using (var file = new FileStream(log, FileMode.Create))
-            {
-                dup2(file.SafeFileHandle.DangerousGetHandle().ToInt32(), 2);
-                try { action(); }
-                finally { dup2(saved, 2); close(saved); }
-            }
-            return File.ReadAllText(log);
         }
 
         static void Tick(Form1 form, string box, bool on) { Reach.Get<CheckBox>(form, box).Checked = on; }
@@ -234,7 +215,7 @@ namespace QuaraRia.Tests
                 var box = Reach.Get<CheckBox>(form, "checkBoxWebcam");
                 long hwnd = Reach.Get<PictureBox>(form, "pictureBoxWebcam").Handle.ToInt64();
                 Reach.Call(form, "Fill_Video_Devices_Without_Selecting_And_Rendering");
-                string native = Native(() =>
+                string native = Reach.Output(2, "", () =>
                 {
                     devices.SelectedIndex = 0;
                     Reach.Get<ComboBox>(form, "comboBoxWebcamResolutions").SelectedIndex = 1;
@@ -272,7 +253,7 @@ namespace QuaraRia.Tests
 
                 devices.SelectedIndex = 0;
                 Assert.True(box.Checked && box.Enabled);
-                native = Native(() => Reach.Click(form, "btnDisconnectWebcam_Click"));
+                native = Reach.Output(2, "", () => Reach.Click(form, "btnDisconnectWebcam_Click"));
                 Assert.Contains("DXLib StopWebCamCapture", native);
                 Assert.False(Reach.Get<bool>(form, "bWebcamConnected") || box.Checked || box.Enabled || Properties.Settings.Default.bincludewebcam);
                 Assert.Equal(new object[] { "Stand-in Webcam" }, devices.Items.Cast<object>());
@@ -289,13 +270,13 @@ namespace QuaraRia.Tests
             {
                 var resolutions = Reach.Get<ComboBox>(form, "comboBoxQuaraRiaResolutions");
                 var preview = Reach.Get<PictureBox>(form, "pbPreview");
-                string native = Native(() => resolutions.SelectedIndex = 6);
+                string native = Reach.Output(2, "", () => resolutions.SelectedIndex = 6);
                 Assert.Contains($"DXLib Render_Video QuaraRia Video Camera {preview.Handle} 1280 720 720 {preview.Width} {preview.Height} {preview.Height}", native);
                 Assert.Equal(6, Properties.Settings.Default.iQuaraRiaCameraResolutionIndex);
                 using (var frame = Frame(form))
                     Assert.Equal(new Size(1280, 720), frame.Size);
 
-                native = Native(() => Reach.Click(form, "button5_Click_1"));
+                native = Reach.Output(2, "", () => Reach.Click(form, "button5_Click_1"));
                 Assert.Equal("1280x1024", resolutions.Text);
                 Assert.Equal(7, Properties.Settings.Default.iQuaraRiaCameraResolutionIndex);
                 Assert.Contains($"DXLib Render_Video QuaraRia Video Camera {preview.Handle} 1280 1024 1024 ", native);

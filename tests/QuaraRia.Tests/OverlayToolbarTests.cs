@@ -19,33 +19,6 @@ namespace QuaraRia.Tests
 
         static string Status(object form) { return C<object>(form, "recorderStatus").ToString(); }
 
-        /// <summary>Runs the action once a visible form whose type has this name is open.</summary>
-        static void WhenOpen(string type, Action<Form> action)
-        {
-            var t = new Timer { Interval = 50 };
-            t.Tick += (s, e) =>
-            {
-                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.Visible && o.GetType().Name == type);
-                if (f == null)
-                    return;
-                t.Dispose();
-                action(f);
-            };
-            t.Start();
-        }
-
-        /// <summary>Types the file name into Mono's open/save dialog and presses its button.</summary>
-        static void AnswerFileDialog(string file)
-        {
-            WhenOpen("DialogForm", f =>
-            {
-                object dialog = C<object>(f, "owner");
-                Func<string, object> field = n => typeof(FileDialog).GetField(n, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
-                ((ComboBox)field("fileNameComboBox")).Text = file;
-                ((Button)field("openSaveButton")).PerformClick();
-            });
-        }
-
         /// <summary>
         /// Form1_Load (the licence check) runs once, when the program starts, and MainWindow stands
         /// for the window it leaves: the window is shown as the program shows it afterwards.
@@ -92,7 +65,7 @@ namespace QuaraRia.Tests
                 Assert.NotEqual(IntPtr.Zero, list.Handle); // the list keeps a selection once it is on screen
                 Action<string, string> add = (kind, name) =>
                 {
-                    WhenOpen("FormGetLayerName", f => { C<TextBox>(f, "textBox1").Text = name; Reach.Click(f, "buttonOK_Click"); });
+                    Reach.WhenOpen("FormGetLayerName", f => { C<TextBox>(f, "textBox1").Text = name; Reach.Click(f, "buttonOK_Click"); });
                     Reach.Call(form, "timerAdd" + kind + "Watermark_Tick", null, EventArgs.Empty);
                 };
                 add("Text", "Title");
@@ -100,7 +73,7 @@ namespace QuaraRia.Tests
                 add("Image", "Logo");
                 Assert.True(Reach.Until(() => layers.Count == 2 && C<PictureBox>(form, "pictureBox3").Image != null));
                 string refused = null;
-                WhenOpen("MessageBoxForm", box => { refused = C<string>(box, "msgbox_text"); box.Close(); });
+                Reach.WhenOpen("MessageBoxForm", box => { refused = C<string>(box, "msgbox_text"); box.Close(); });
                 add("Text", "Logo");
                 Assert.Equal("This name is already used.", refused);
                 Assert.Equal(2, list.Items.Count);
@@ -119,10 +92,10 @@ namespace QuaraRia.Tests
                 int blue = 1;
                 foreach (string button in new[] { "button16", "button14", "button15", "button17" })
                 {
-                    WhenOpen("DialogForm", d => { C<ColorDialog>(form, "colorDialog1").Color = Color.FromArgb(0, 0, blue++); d.DialogResult = DialogResult.OK; });
+                    Reach.WhenOpen("DialogForm", d => { C<ColorDialog>(form, "colorDialog1").Color = Color.FromArgb(0, 0, blue++); d.DialogResult = DialogResult.OK; });
                     Reach.Click(form, button + "_Click_1");
                 }
-                WhenOpen("FormEnterTextForWatermark", f => { C<TextBox>(f, "textBox1").Text = "Hello"; Reach.Click(f, "buttonOK_Click"); });
+                Reach.WhenOpen("FormEnterTextForWatermark", f => { C<TextBox>(f, "textBox1").Text = "Hello"; Reach.Click(f, "buttonOK_Click"); });
                 Reach.Click(form, "button1_Click_2");
                 Assert.Equal("Title;Hello;;WTText;WIP180;30;20;12;34;1;45;0;True;True;True;True;True;True;True;0.0.1;0.0.2;0.0.3;0.0.4", Dump(layers[0]));
 
@@ -130,14 +103,14 @@ namespace QuaraRia.Tests
                 Edit(form, "numericUpDown4=7 numericUpDown3=8 radioButton9 trackBar1=25 trackBar4=40");
                 string picture = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
                 new Bitmap(10, 5).Save(picture);
-                AnswerFileDialog(picture);
+                Reach.AnswerFileDialog(picture);
                 Reach.Click(form, "button11_Click_1");
                 Assert.Equal(new Size(10, 5), C<PictureBox>(form, "pictureBox3").Image.Size);
                 Assert.StartsWith("Logo;;" + picture + ";WTImage;WIP180;25;40;7;8;", Dump(layers[1]));
 
                 string[] saved = layers.Cast<object>().Select(Dump).ToArray();
                 string profile = Path.ChangeExtension(picture, ".txt");
-                AnswerFileDialog(profile);
+                Reach.AnswerFileDialog(profile);
                 Reach.Click(form, "button18_Click");
                 Assert.StartsWith("[text0]\nm_sName=Title\nm_sText=Hello\n", File.ReadAllText(profile));
                 Reach.Click(form, "button2_Click");
@@ -146,7 +119,7 @@ namespace QuaraRia.Tests
                 Assert.Empty(layers);
                 Assert.False(C<CheckBox>(form, "checkBoxOverlays").Enabled);
 
-                AnswerFileDialog(profile);
+                Reach.AnswerFileDialog(profile);
                 Reach.Click(form, "button19_Click");
                 Assert.True(Reach.Until(() => layers.Count == 2));
                 Assert.Equal(saved, layers.Cast<object>().Select(Dump));
@@ -325,7 +298,7 @@ namespace QuaraRia.Tests
         {
             using (var form = Reach.MainWindow())
             {
-                WhenOpen("DialogForm", d =>
+                Reach.WhenOpen("DialogForm", d =>
                 {
                     Assert.True(Settings.bShowingModalDialog);
                     C<ColorDialog>(form, "colorDialog1").Color = Color.FromArgb(10, 20, 30);

@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Runtime.InteropServices;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -57,21 +59,61 @@ namespace QuaraRia.Tests
         }
 
         /// <summary>Runs the action on the message loop once a modal form of type T is open.</summary>
-        public static void WhenOpen<T>(Action<T> action) where T : Form
+        public static void WhenOpen<T>(Action<T> action) where T : Form { WhenOpen(f => f is T, f => action((T)f)); }
+
+        /// <summary>The same for Mono's own forms (DialogForm, MessageBoxForm), named by type.</summary>
+        public static void WhenOpen(string type, Action<Form> action) { WhenOpen(f => f.GetType().Name == type, action); }
+
+        static void WhenOpen(Func<Form, bool> match, Action<Form> action)
         {
             Timer t = new Timer { Interval = 50 };
             t.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms)
-                    if (f is T && f.Visible)
+                    if (match(f) && f.Visible)
                     {
                         t.Stop();
                         t.Dispose();
-                        action((T)f);
+                        action(f);
                         return;
                     }
             };
             t.Start();
+        }
+
+        /// <summary>Types the file name(s) into Mono's open/save dialog and presses its button.</summary>
+        public static void AnswerFileDialog(string file)
+        {
+            WhenOpen("DialogForm", f =>
+            {
+                object dialog = Get<object>(f, "owner");
+                Func<string, object> field = n => typeof(FileDialog).GetField(n, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                ((ComboBox)field("fileNameComboBox")).Text = file;
+                ((Button)field("openSaveButton")).PerformClick();
+            });
+        }
+
+        [DllImport("libc")] static extern int dup(int fd);
+        [DllImport("libc")] static extern int dup2(int fd, int fd2);
+        [DllImport("libc")] static extern int close(int fd);
+
+        /// <summary>
+        /// Runs the action with fd 1 or 2 (where the native stand-ins and stubs/bin print) sent to a
+        /// file, whose text it returns once it holds the expected text (programs started meanwhile
+        /// write to it too).
+        /// </summary>
+        public static string Output(int fd, string expected, Action action)
+        {
+            string file = Path.GetTempFileName();
+            int saved = dup(fd);
+            using (var f = File.OpenWrite(file))
+            {
+                dup2(f.SafeFileHandle.DangerousGetHandle().ToInt32(), fd);
+                try { action(); }
+                finally { dup2(saved, fd); close(saved); }
+            }
+            Until(() => File.ReadAllText(file).Contains(expected), 5000);
+            return File.ReadAllText(file);
         }
 
         /// <summary>

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -28,26 +27,6 @@ namespace QuaraRia.Tests
         {
             public bool ShowRequested;
             protected override void SetVisibleCore(bool value) { ShowRequested = value; }
-        }
-
-        [DllImport("libc")] static extern int dup(int fd);
-        [DllImport("libc")] static extern int dup2(int fd, int fd2);
-        [DllImport("libc")] static extern int close(int fd);
-
-        // Runs the action with fd 1 or 2 sent to a file, whose text it returns once it holds the
-        // expected text (programs started meanwhile write to it too).
-        static string Output(int fd, string expected, Action action)
-        {
-            string file = Path.GetTempFileName();
-            int saved = dup(fd);
-            using (var f = File.OpenWrite(file))
-            {
-                dup2(f.SafeFileHandle.DangerousGetHandle().ToInt32(), fd);
-                try { action(); }
-                finally { dup2(saved, fd); close(saved); }
-            }
-            Reach.Until(() => File.ReadAllText(file).Contains(expected), 5000);
-            return File.ReadAllText(file);
         }
 
         static string NewFolder()
@@ -85,14 +64,14 @@ namespace QuaraRia.Tests
                 Reach.Get<CheckBox>(form, "checkBoxAudioSource").Checked = true;
                 Reach.Get<ComboBox>(form, "comboBoxQuaraRiaResolutions").SelectedIndex = 6;
 
-                string log = Output(2, "RecordMP4", () => Reach.Click(form, "toolStripButton5_Click"));
+                string log = Reach.Output(2, "RecordMP4", () => Reach.Click(form, "toolStripButton5_Click"));
                 Assert.Contains("DXLib RecordMP4 1 Stand-in Microphone 1280 720 " + videos + " ", log);
                 Assert.Equal("pyRecording", Status(form));
-                Assert.Contains("PauseGraphMP4", Output(2, "Pause", () => Reach.Click(form, "toolStripButton6_Click")));
+                Assert.Contains("PauseGraphMP4", Reach.Output(2, "Pause", () => Reach.Click(form, "toolStripButton6_Click")));
                 Assert.Equal("pyPaused", Status(form));
-                Assert.Contains("ResumeGraphMP4", Output(2, "Resume", () => Reach.Click(form, "toolStripButton5_Click")));
+                Assert.Contains("ResumeGraphMP4", Reach.Output(2, "Resume", () => Reach.Click(form, "toolStripButton5_Click")));
                 Assert.Equal("pyRecording", Status(form));
-                log = Output(2, "Render_Video", () => Reach.Click(form, "toolStripButton9_Click"));
+                log = Reach.Output(2, "Render_Video", () => Reach.Click(form, "toolStripButton9_Click"));
                 Assert.Contains("ReleaseRecordGraphMP4", log);
                 Assert.Contains(" 1280 720 720 ", log);
                 Assert.Equal("pyIdle", Status(form));
@@ -131,7 +110,7 @@ namespace QuaraRia.Tests
                 Reach.Get<CheckBox>(form, "checkBoxOpenFolderImagesAfterImageIsCaptured").Checked = true;
                 Reach.Get<CheckBox>(form, "checkBoxOpenVideosFolderAfterRecording").Checked = true;
                 Bitmap picture = null;
-                string opened = Output(1, "explorer.exe " + videos, () =>
+                string opened = Reach.Output(1, "explorer.exe " + videos, () =>
                 {
                     picture = Picture(form);
                     Reach.Click(form, "toolStripButton5_Click");
@@ -235,15 +214,10 @@ namespace QuaraRia.Tests
             using (var form = Reach.MainWindow())
             {
                 var view = Reach.Get<Manina.Windows.Forms.ImageListView>(form, "imageListView1");
-                var open = Reach.Get<OpenFileDialog>(form, "openFileDialog1");
                 var browse = Reach.Get<FolderBrowserDialog>(form, "folderBrowserDialog1");
                 Func<string[]> names = () => view.Items.Select(i => Path.GetFileName(i.FileName)).OrderBy(n => n).ToArray();
 
-                Reach.WhenOpen<Form>(dialog =>
-                {
-                    Field<ComboBox>(open, typeof(FileDialog), "fileNameComboBox").Text = "\"" + files + "a.png\" \"" + files + "b.png\"";
-                    Field<Button>(open, typeof(FileDialog), "openSaveButton").PerformClick();
-                });
+                Reach.AnswerFileDialog("\"" + files + "a.png\" \"" + files + "b.png\"");
                 Reach.Click(form, "toolStripButton3_Click");
                 Assert.Equal(new[] { "a.png", "b.png" }, names());
                 Assert.True(Reach.Get<CheckBox>(form, "checkBoxSlideshow").Enabled);
