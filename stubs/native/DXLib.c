@@ -65,11 +65,10 @@ int Render_Video(const char *camera, int64_t hwnd, int w, int h, int h2, int pw,
 
 int Render_Webcam(const char *device, int64_t hwnd, int w, int w2, int h, int h2)
 {
-    const char *list = list_or("DXLIB_VIDEO_DEVICES", "QuaraRia Video Camera;Stand-in Webcam;");
-    size_t n = strlen(device);
-    int found = 0;
-    for (const char *p = list; *p && !found; p = strchr(p, ';') ? strchr(p, ';') + 1 : p + strlen(p))
-        found = n > 0 && strncmp(p, device, n) == 0 && p[n] == ';';
+    char list[4096], entry[4096];
+    snprintf(list, sizeof list, ";%s", list_or("DXLIB_VIDEO_DEVICES", "QuaraRia Video Camera;Stand-in Webcam;"));
+    snprintf(entry, sizeof entry, ";%s;", device);
+    int found = device[0] != 0 && strstr(list, entry) != NULL;
     fprintf(stderr, "DXLib Render_Webcam %s %lld %d %d %d %d -> %d\n", device, (long long)hwnd, w, w2, h, h2, found);
     return found;
 }
