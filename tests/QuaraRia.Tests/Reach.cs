@@ -81,9 +81,18 @@ namespace QuaraRia.Tests
             t.Start();
         }
 
-        /// <summary>Types the file name(s) into Mono's open/save dialog and presses its button.</summary>
+        static readonly string EmptyFolder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+
+        /// <summary>
+        /// Types the file name(s) into Mono's open/save dialog and presses its button. The dialog
+        /// opens on an empty folder: over a folder with images, Mono's file view makes thumbnails
+        /// on a thread that holds a lock while it waits for the UI thread, and pressing the button
+        /// waits on the UI thread for that lock, so neither would move again.
+        /// </summary>
         public static void AnswerFileDialog(string file)
         {
+            typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("SetValue", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
+                .Invoke(null, new object[] { "FileDialog", "LastFolder", EmptyFolder });
             WhenOpen("DialogForm", f =>
             {
                 object dialog = Get<object>(f, "owner");
