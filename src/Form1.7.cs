@@ -829,6 +829,7 @@ namespace QuaraRia
                                 // The freehand drawing bitmap is drawn unscaled at the origin.
                                 Bitmap b = frmDrawToolbarDettached.Create_Bitmap_Drawing();
                                 grfx.DrawImage(b, new Point(0, 0));
+                                b.Dispose();
                             }
                         }
                         break;
