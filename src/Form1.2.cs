@@ -380,10 +380,7 @@ namespace QuaraRia
             {
                 if (QuaraRia.Properties.Settings.Default.iWasWebcamCheckedOnClose == 1)
                 {
-                    Fill_Video_Devices_Without_Selecting_And_Rendering();
-                    comboBoxVideoSource.Text = QuaraRia.Properties.Settings.Default.sWebcamToConnect;
-                    comboBoxWebcamResolutions.Text = QuaraRia.Properties.Settings.Default.sWebcamResolutionToUse;
-                    Render_Webcam_According_To_Saved_Settings();
+                    Reconnect_Webcam_According_To_Saved_Settings();
                 }
                 else
                 {
@@ -395,5 +392,20 @@ namespace QuaraRia
 
             this.timerMixVideoAndPassToDriver.Enabled = true;
 		}
+
+        /// <summary>
+        /// Lists the webcams again and connects the saved one at its saved resolution.
+        /// </summary>
+        private void Reconnect_Webcam_According_To_Saved_Settings()
+        {
+            // Read before the device is set: its handler saves the first resolution.
+            string sWebcamToConnect = QuaraRia.Properties.Settings.Default.sWebcamToConnect;
+            string sWebcamResolutionToUse = QuaraRia.Properties.Settings.Default.sWebcamResolutionToUse;
+            comboBoxVideoSource.Items.Clear();
+            Fill_Video_Devices_Without_Selecting_And_Rendering();
+            comboBoxVideoSource.Text = sWebcamToConnect;
+            comboBoxWebcamResolutions.Text = sWebcamResolutionToUse;
+            Render_Webcam_According_To_Saved_Settings();
+        }
     }
 }

@@ -42,6 +42,16 @@ namespace QuaraRia.Tests
             Assert.True(Reach.Get<bool>(form, "bWebcamConnected"));
             Assert.Equal("Stand-in Webcam", Properties.Settings.Default.sWebcamToConnect);
             Assert.Equal("640x480", Properties.Settings.Default.sWebcamResolutionToUse);
+
+            // A returning user's webcam, saved at 1280x720, is listed once and reconnects at it.
+            Properties.Settings.Default.sWebcamResolutionToUse = "1280x720";
+            form = new Form1();
+            Reach.Call(form, "Fill_Array_QuaraRia_Resolutions");
+            Reach.Call(form, "Fill_Video_Devices");
+            Reach.Call(form, "Reconnect_Webcam_According_To_Saved_Settings");
+            Assert.Equal(new object[] { "Stand-in Webcam" }, Control<ComboBox>(form, "comboBoxVideoSource").Items.Cast<object>());
+            Assert.Equal("1280x720", Properties.Settings.Default.sWebcamResolutionToUse);
+            Assert.Equal(1280, Reach.Get<int>(form, "i_current_webcam_capture_w"));
         }
 
         [Fact]
