@@ -242,6 +242,7 @@ namespace QuaraRia
 
             // The dialog is seeded from textBox2. Cancelling it leaves the overlay text unchanged.
             wi.m_sText = frmEnterText.sTextEntered;
+            textBox2.Text = wi.m_sText;
 
             
         }

@@ -34,8 +34,13 @@ namespace QuaraRia
             textBox1.Text = sTextEntered;
         }
 
+        /// <summary>
+        /// The overlay needs at least one character: OK does nothing while the box is empty.
+        /// </summary>
         private void buttonOK_Click(object sender, EventArgs e)
         {
+            if (textBox1.Text.Length == 0)
+                return;
             sTextEntered = textBox1.Text;
             bok = true;
             Close();

@@ -95,8 +95,19 @@ namespace QuaraRia.Tests
                     Reach.WhenOpen("DialogForm", d => { C<ColorDialog>(form, "colorDialog1").Color = Color.FromArgb(0, 0, blue++); d.DialogResult = DialogResult.OK; });
                     Reach.Click(form, button + "_Click_1");
                 }
-                Reach.WhenOpen("FormEnterTextForWatermark", f => { C<TextBox>(f, "textBox1").Text = "Hello"; Reach.Click(f, "buttonOK_Click"); });
+                bool emptyRefused = false;
+                Reach.WhenOpen<FormEnterTextForWatermark>(f =>
+                {
+                    // The mix cannot size an empty text: OK does not hand it back.
+                    C<TextBox>(f, "textBox1").Text = "";
+                    Reach.Click(f, "buttonOK_Click");
+                    emptyRefused = !f.bok;
+                    C<TextBox>(f, "textBox1").Text = "Hello";
+                    Reach.Click(f, "buttonOK_Click");
+                });
                 Reach.Click(form, "button1_Click_2");
+                Assert.True(emptyRefused);
+                Assert.Equal("Hello", C<TextBox>(form, "textBox2").Text);
                 Assert.Equal("Title;Hello;;WTText;WIP180;30;20;12;34;1;45;0;True;True;True;True;True;True;True;0.0.1;0.0.2;0.0.3;0.0.4", Dump(layers[0]));
 
                 select(1);
