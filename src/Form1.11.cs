@@ -62,7 +62,6 @@ namespace QuaraRia
             this.timerShowMovieControl.Enabled = false;
             this.frmMovieToolbar.hWndMainUI = (long)base.Handle;
             this.frmMovieToolbar.Show();
-            this.hWndMovieToolbar = this.frmMovieToolbar.Handle.ToInt64();
             this.itypefloatingtoolbartobringtofront = 2;
             this.timerBringLoatingToolbarToFrontStep1.Enabled = true;
         }

@@ -183,7 +183,7 @@ namespace QuaraRia
         /// </summary>
         protected override void WndProc(ref Message m)
         {
-            if (m.Msg != WM_COMMAND || m.WParam.ToInt32() < 0xFF00 || m.WParam.ToInt32() > 0xFF23)
+            if (m.Msg != WM_COMMAND || m.WParam.ToInt32() < 0xFF00 || m.WParam.ToInt32() > 0xFF24)
             {
                 base.WndProc(ref m);
                 return;
@@ -261,6 +261,9 @@ namespace QuaraRia
                     break;
                 case 0xFF23:
                     buttonPlaySlideshow_Click(this, EventArgs.Empty);
+                    break;
+                case 0xFF24:
+                    hWndMovieToolbar = iparam;
                     break;
             }
         }

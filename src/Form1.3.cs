@@ -501,6 +501,7 @@ namespace QuaraRia
                 // seek. The reset to 0 happens only when idle, not when resuming from pause.
                 bForcedTrackBar1ValueChange = true;
                 this.trackBarVideoPosition.Value = (int)iforcedposition1;
+                bForcedTrackBar1ValueChange = false;
             }
             this.m_Playback.Start();
 
@@ -591,7 +592,8 @@ namespace QuaraRia
             // not seek the movie to where it already is.
             this.bForcedTrackBar1ValueChange = true;
             this.trackBarVideoPosition.Value = (int)i;
-            if (frmMovieToolbar != null)
+            this.bForcedTrackBar1ValueChange = false;
+            if (hWndMovieToolbar != 0)
                 Send_Position_Movie_0_to_100_Percentage_Back_To_Movie_Toolbar();
         }
 
@@ -1107,8 +1109,8 @@ namespace QuaraRia
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
             {
                 string sfolder1 = folderBrowserDialog1.SelectedPath;
-                // The stored folder always ends with a backslash.
-                sfolder1 = sfolder1 + @"\";
+                // The stored folder always ends with a directory separator (a backslash on Windows).
+                sfolder1 = sfolder1 + Path.DirectorySeparatorChar;
 
                 QuaraRia.Properties.Settings.Default.s_Videos_Folder = sfolder1;
                 QuaraRia.Properties.Settings.Default.Save();
@@ -1123,7 +1125,7 @@ namespace QuaraRia
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
             {
                 string sfolder1 = folderBrowserDialog1.SelectedPath;
-                sfolder1 = sfolder1 + @"\";
+                sfolder1 = sfolder1 + Path.DirectorySeparatorChar;
 
                 QuaraRia.Properties.Settings.Default.s_Pictures_Folder = sfolder1;
                 QuaraRia.Properties.Settings.Default.Save();

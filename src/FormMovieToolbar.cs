@@ -23,6 +23,7 @@ namespace QuaraRia
         const int WM_COMMAND_MOVIE_STOP = 0xFF1F;
         const int WM_COMMAND_MOVIE_POSITION = 0xFF20;
         const int WM_COMMAND_INFORM_POSITION_MOVIE = 0xFF21;
+        const int WM_COMMAND_MOVIE_TOOLBAR_HANDLE = 0xFF24;
 
         [DllImport("user32.dll")]
         static extern int SendMessage(IntPtr hWnd, int wMsg, int wParam, int lParam);
@@ -52,10 +53,21 @@ namespace QuaraRia
             buttonStop.Enabled = bstop;
         }
 
+        /// <summary>
+        /// Tells the main window where to post the playing position, whichever window opened the
+        /// bar; 0 when it closes.
+        /// </summary>
         private void FormMovieToolbar_Load(object sender, EventArgs e)
         {
+            SendMessage(new IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_MOVIE_TOOLBAR_HANDLE, Handle.ToInt32());
             SetLang();
             Set_Movie_Buttons(Properties.Settings.Default.bMovieButtonPlayEnabled, Properties.Settings.Default.bMovieButtonPauseEnabled, Properties.Settings.Default.bMovieButtonStopEnabled);
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            SendMessage(new IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_MOVIE_TOOLBAR_HANDLE, 0);
+            base.OnFormClosed(e);
         }
 
         private void buttonPlay_Click(object sender, EventArgs e)

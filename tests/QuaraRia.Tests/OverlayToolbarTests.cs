@@ -223,10 +223,21 @@ namespace QuaraRia.Tests
                 Reach.Click(toolbar, "toolStripButton1_Click");
                 Assert.Equal(new[] { Color.White, Color.White, Color.Yellow }, new[] { "fullScreen", "followCursor", "selectARegion" }.Select(n => C<ToolStripMenuItem>(toolbar, n + "ToolStripMenuItem").BackColor));
                 C<ContextMenuStrip>(toolbar, "popupmenuScreenCaptureMode").Close();
+                // The movie toolbar opened here follows the movie that Form1 plays.
+                Reach.Click(toolbar, "toolStripButton10_Click");
+                FormMovieToolbar movie = null;
+                Assert.True(Reach.Until(() => (movie = C<FormMovieToolbar>(toolbar, "frmMovieToolbar")) != null && movie.Visible && C<long>(form, "hWndMovieToolbar") == movie.Handle.ToInt64()));
+                C<TrackBar>(form, "trackBarVideoPosition").Maximum = 100;
+                Reach.Call(form, "Play_Movie");
+                Reach.Call(form, "Position_Movie_0_to_100_Percentage", 50);
+                Reach.Call(form, "timerCheckVideoPlayingTime_Tick", null, EventArgs.Empty);
+                Assert.True(Reach.Until(() => C<TrackBar>(movie, "trackBar1").Value == 50));
+                Reach.Call(form, "Stop_Movie");
 
                 Assert.True(toolbar.Record_Start());
                 toolbar.Close();
                 Assert.True(form.Visible);
+                Assert.True(Reach.Until(() => C<long>(form, "hWndMovieToolbar") == 0));
                 Assert.Null(C<FormToolbar>(form, "frmToolbar"));
                 Assert.Null(C<FormCameraDettached>(form, "frmCameraDettached"));
                 Assert.False(C<FormDrawToolbarDettached>(form, "frmDrawToolbarDettached").Visible);

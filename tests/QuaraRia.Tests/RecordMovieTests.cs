@@ -106,7 +106,15 @@ namespace QuaraRia.Tests
             string videos = NewFolder();
             using (var form = Reach.MainWindow())
             {
-                Properties.Settings.Default.s_Videos_Folder = videos;
+                var browse = Reach.Get<FolderBrowserDialog>(form, "folderBrowserDialog1");
+                Reach.WhenOpen<Form>(dialog =>
+                {
+                    browse.SelectedPath = videos.TrimEnd('/');
+                    Field<Button>(browse, typeof(FolderBrowserDialog), "okButton").PerformClick();
+                });
+                Reach.Click(form, "button6_Click");
+                // Stored with this platform's separator at the end, explorer.exe can be started on it.
+                Assert.Equal(videos, Properties.Settings.Default.s_Videos_Folder);
                 Reach.Get<CheckBox>(form, "checkBoxOpenFolderImagesAfterImageIsCaptured").Checked = true;
                 Reach.Get<CheckBox>(form, "checkBoxOpenVideosFolderAfterRecording").Checked = true;
                 Bitmap picture = null;
@@ -175,6 +183,9 @@ namespace QuaraRia.Tests
 
                 Reach.Click(form, "buttonPlay_Click");
                 Assert.True(Reach.Until(() => playback.Position > 1000000, 2000));
+                // Playing from the start leaves the bar at 0; the user's first move still seeks.
+                trackBar.Value = 100;
+                Assert.InRange(playback.Position, 1000000000L, 1010000000L);
                 Reach.Click(form, "buttonPause_Click");
                 long paused = playback.Position;
                 System.Threading.Thread.Sleep(200);
@@ -185,6 +196,8 @@ namespace QuaraRia.Tests
                 Assert.InRange(playback.Position, 2250000000L, 2260000000L);
                 Reach.Call(form, "timerCheckVideoPlayingTime_Tick", null, EventArgs.Empty);
                 Assert.Equal(225, trackBar.Value);
+                // A tick that leaves the bar where it is lets the next move seek too.
+                Reach.Call(form, "timerCheckVideoPlayingTime_Tick", null, EventArgs.Empty);
                 trackBar.Value = 240;
                 Assert.InRange(playback.Position, 2400000000L, 2410000000L);
                 Reach.Click(form, "buttonStopReproduction_Click");

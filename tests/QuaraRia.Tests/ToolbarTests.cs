@@ -259,12 +259,13 @@ namespace QuaraRia.Tests
             var bar = Reach.Get<TrackBar>(movie, "trackBar1");
             bar.Value = 30;
             Reach.Call(movie, "trackBar1_Scroll", bar, EventArgs.Empty);
-            main.Expect((0xFF1D, 0), (0xFF1F, 0), (0xFF1D, 0), (0xFF1E, 0), (0xFF20, 30));
+            // Opening, it tells the main window where to post the playing position.
+            main.Expect((0xFF24, movie.Handle.ToInt32()), (0xFF1D, 0), (0xFF1F, 0), (0xFF1D, 0), (0xFF1E, 0), (0xFF20, 30));
 
             FormToolbar.SendMessage(movie.Handle, WM_COMMAND, 0xFF21, 40);
             Assert.True(Reach.Until(() => bar.Value == 40));
             Reach.Until(() => false, 300);
-            Assert.Equal(5, main.Got.Count);
+            Assert.Equal(6, main.Got.Count);
             toolbar.Close();
         }
 
