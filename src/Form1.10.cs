@@ -553,8 +553,8 @@ namespace QuaraRia {
         }
 
         private void contentsToolStripMenuItem_Click(object sender, EventArgs e) {
-            // Help.CHM is resolved against the current working directory, not the app folder.
-            string s =  System.IO.Directory.GetCurrentDirectory();
+            // Help.CHM is looked up in the program's folder, wherever it was started from.
+            string s =  appPath;
             s = s + "\\Help.CHM";
             System.Windows.Forms.Help.ShowHelp(this, s);
         }

@@ -9,7 +9,7 @@ namespace QuaraRia
         private void SetLang() /**************************************************************************************************/
         {
             String s_lang = QuaraRia.Properties.Settings.Default.sLanguage;
-            string s_dir = Directory.GetCurrentDirectory();
+            string s_dir = appPath;
             s_dir = s_dir + "\\" + "lang.ini";
             //mic:
             sremove = READ_VALUE(s_lang, "IDD_TMP_000069", s_dir, "-1");

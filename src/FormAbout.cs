@@ -17,7 +17,7 @@ namespace QuaraRia
         void SetLang()
         {
             string sl = Properties.Settings.Default.sLanguage;
-            IniFile ini = new IniFile(Directory.GetCurrentDirectory() + "\\" + "lang.ini");
+            IniFile ini = new IniFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lang.ini"));
             this.Text = ini.Read(sl, "IDD_ABOUT");
             label1.Text = Properties.Settings.Default.AppTitleBar;
             label2.Text = ini.Read(sl, "IDD_DIALOGABOUT_VERSION") + " " + Properties.Settings.Default.AppVersion;

@@ -25,7 +25,7 @@ namespace QuaraRia
         void SetLang()
         {
             string sl = Properties.Settings.Default.sLanguage;
-            IniFile ini = new IniFile(Directory.GetCurrentDirectory() + "\\" + "lang.ini");
+            IniFile ini = new IniFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lang.ini"));
             this.Text = ini.Read(sl, "IDD_DIALOGIMAGELIBRARY");
             buttonOK.Text = ini.Read(sl, "IDD_STR_OK");
             buttonCancel.Text = ini.Read(sl, "IDD_STR_CANCEL");

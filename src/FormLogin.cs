@@ -24,7 +24,7 @@ namespace QuaraRia
         void SetLang()
         {
             string sl = Properties.Settings.Default.sLanguage;
-            IniFile ini = new IniFile(Directory.GetCurrentDirectory() + "\\" + "lang.ini");
+            IniFile ini = new IniFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lang.ini"));
             this.Text = ini.Read(sl, "IDD_DIALOGLOGIN");
             label1.Text = ini.Read(sl, "IDD_DIALOGLOGIN_CODE");
             buttonOK.Text = ini.Read(sl, "IDD_STR_OK");

@@ -36,7 +36,7 @@ namespace QuaraRia
         void SetLang()
         {
             string sl = Properties.Settings.Default.sLanguage;
-            IniFile ini = new IniFile(Directory.GetCurrentDirectory() + "\\" + "lang.ini");
+            IniFile ini = new IniFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lang.ini"));
             this.Text = ini.Read(sl, "IDD_TMP_000028");
             buttonPlay.Text = ini.Read(sl, "IDD_MOVIETOOLBAR_PLAY");
             buttonPause.Text = ini.Read(sl, "IDD_DIALOGRECQUALITY_IDC_STATIC7");

@@ -22,7 +22,7 @@ namespace QuaraRia
         void SetLang()
         {
             string sl = Properties.Settings.Default.sLanguage;
-            IniFile ini = new IniFile(Directory.GetCurrentDirectory() + "\\" + "lang.ini");
+            IniFile ini = new IniFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lang.ini"));
             this.Text = ini.Read(sl, "IDR_STR_START_MENU_SCHEDULE");
             label1.Text = ini.Read(sl, "IDD_RECORDWITHTIMER_SECONDS");
             checkBoxHidden.Text = ini.Read(sl, "IDD_RECORDWITHTIMER_HIDDEN");

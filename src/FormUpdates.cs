@@ -18,7 +18,7 @@ namespace QuaraRia
         void SetLang()
         {
             string sl = Properties.Settings.Default.sLanguage;
-            IniFile ini = new IniFile(Directory.GetCurrentDirectory() + "\\" + "lang.ini");
+            IniFile ini = new IniFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lang.ini"));
             this.Text = ini.Read(sl, "IDD_TMP3058");
             label1.Text = ini.Read(sl, "IDD_DIALOGUPDATES_INSTALLED") + " " + Properties.Settings.Default.AppVersion;
             label2.Text = ini.Read(sl, "IDD_DIALOGUPDATES_SITE");

@@ -22,7 +22,7 @@ namespace QuaraRia
         void SetLang()
         {
             string sl = Properties.Settings.Default.sLanguage;
-            IniFile ini = new IniFile(Directory.GetCurrentDirectory() + "\\" + "lang.ini");
+            IniFile ini = new IniFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lang.ini"));
             this.Text = ini.Read(sl, "IDD_TMP_000070");
             label1.Text = ini.Read(sl, itype == 0 ? "IDD_DIALOGWARNREMOVE_VIDEOS" : "IDD_DIALOGWARNREMOVE_PICTURES");
             checkBox1.Text = ini.Read(sl, "IDD_DIALOGWARNREMOVE_DONTWARN");

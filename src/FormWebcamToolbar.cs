@@ -40,7 +40,7 @@ namespace QuaraRia
         void SetLang()
         {
             string sl = Properties.Settings.Default.sLanguage;
-            IniFile ini = new IniFile(Directory.GetCurrentDirectory() + "\\" + "lang.ini");
+            IniFile ini = new IniFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lang.ini"));
             this.Text = ini.Read(sl, "IDD_WEBCAMTOOLBAR_TITLE");
             groupBox1.Text = ini.Read(sl, "IDD_TMP_000003");
             groupBox2.Text = ini.Read(sl, "IDD_TMP_000004");

@@ -20,7 +20,17 @@ namespace QuaraRia.Tests
         {
             Reach.ResetSettings();
             var form = new Form1();
-            Reach.Call(form, "SetLang");
+            var login = new FormLogin();
+            // Started from another folder (a shortcut's): lang.ini is read beside the program.
+            string folder = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(Path.GetTempPath());
+            try
+            {
+                Reach.Call(login, "SetLang");
+                Reach.Call(form, "SetLang");
+            }
+            finally { Directory.SetCurrentDirectory(folder); }
+            Assert.Equal("Account code", Reach.Get<Label>(login, "label1").Text);
             Assert.Equal("Screen", Control<CheckBox>(form, "checkBoxScreen").Text);
             Assert.Equal("Record", Control<ToolStripButton>(form, "toolStripButton5").Text);
             Assert.Equal("Movie", Control<TabControl>(form, "tabControl1").TabPages[3].Text);
