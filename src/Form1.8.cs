@@ -65,6 +65,10 @@ namespace QuaraRia
                     bmpScreenCapture = bmpScreenCaptureResized;
                     // A separate copy is kept because bmpScreenCapture is disposed at the end of
                     // every tick. Ticks that skip the capture are fed from this copy.
+                    if (bmpScreenCaptureLast != null)
+                    {
+                        bmpScreenCaptureLast.Dispose();
+                    }
                     bmpScreenCaptureLast = CloneImage(bmpScreenCaptureResized);
 
                     //now bmpScreenCapture is at max resolution, which is the same of the webcam resolution.
@@ -145,14 +149,21 @@ namespace QuaraRia
             if ((Properties.Settings.Default.bincludeslideshow == true) && (List_Images_Slideshow.Count > 0))
             {
                 // Image.FromFile keeps the file locked until the image is disposed, so the image
-                // is disposed as soon as it has been drawn.
-                Image imgSlideShow = Image.FromFile(List_Images_Slideshow.ElementAt(i_current_index_image_slideshow));
-                SlideshowSuperimpose(imgSlideShow);
+                // is disposed as soon as it has been drawn. A file that is gone or is no image
+                // leaves the slideshow out of this frame, and the tick goes on.
+                try
+                {
+                    Image imgSlideShow = Image.FromFile(List_Images_Slideshow.ElementAt(i_current_index_image_slideshow));
+                    SlideshowSuperimpose(imgSlideShow);
 
-                imgSlideShow.Dispose();
-                // A clone is taken so that disposing bmpSlideshow at the end of the tick leaves
-                // bmpSlideshowMatrix untouched.
-                bmpSlideshow = CloneImage(bmpSlideshowMatrix);
+                    imgSlideShow.Dispose();
+                    // A clone is taken so that disposing bmpSlideshow at the end of the tick leaves
+                    // bmpSlideshowMatrix untouched.
+                    bmpSlideshow = CloneImage(bmpSlideshowMatrix);
+                }
+                catch
+                {
+                }
             }
 
             bmpMovie = null;
@@ -195,6 +206,10 @@ namespace QuaraRia
 
                             bmpMovie = bmpTempMovieFit;//bmpTempMovieFit always hold the frames from movie in resolution of selected webcam resolution
 
+                            if (bmpMovieLast != null)
+                            {
+                                bmpMovieLast.Dispose();
+                            }
                             bmpMovieLast = CloneImage(bmpMovie);
                         }
                         else

@@ -68,6 +68,13 @@ namespace QuaraRia.Tests
 
         static void Tick(Form1 form, string box, bool on) { Reach.Get<CheckBox>(form, box).Checked = on; }
 
+        /// <summary>True once the bitmap was disposed (libgdiplus then refuses its size).</summary>
+        static bool Disposed(Image image)
+        {
+            try { return image.Width < 0; }
+            catch (ArgumentException) { return true; }
+        }
+
         [Fact]
         public void EachSourceIsMixedWhereItIsPlacedInLayerOrderAndTheMirrorFlipsIt()
         {
@@ -86,6 +93,11 @@ namespace QuaraRia.Tests
                     Shows(frame, Blue, 210, 144, 290, 224);
                     Shows(frame, Black, 190, 144, 310, 224, 250, 125);
                 }
+                // The next capture replaces the kept copy of the last one.
+                var kept = Reach.Get<Bitmap>(form, "bmpScreenCaptureLast");
+                Reach.Call(form, "timerCaptureScreen_Tick", null, EventArgs.Empty);
+                Frame(form).Dispose();
+                Assert.True(Disposed(kept));
                 window.Hide();
                 Tick(form, "checkBoxScreen", false);
 
@@ -116,6 +128,11 @@ namespace QuaraRia.Tests
                 for (int i = 0; i < 2; i++)
                     using (var frame = Frame(form))
                         Shows(frame, Red, 5, 5, 320, 240, 634, 474);
+                // The next grab replaces the kept copy of the last frame.
+                kept = Reach.Get<Bitmap>(form, "bmpMovieLast");
+                Reach.Set(form, "bCaptureMovieFrame", true);
+                Frame(form).Dispose();
+                Assert.True(Disposed(kept));
                 Tick(form, "checkBoxMovie", false);
 
                 // Slideshow: fitted to the width and centred.
@@ -126,6 +143,13 @@ namespace QuaraRia.Tests
                     Shows(frame, Color.Yellow, 5, 125, 634, 354);
                     Shows(frame, Black, 320, 110, 320, 370);
                 }
+                // A slideshow file that is gone leaves it out of the frame, and the mix goes on.
+                var slides = Reach.Get<LinkedList<string>>(form, "List_Images_Slideshow");
+                slides.Clear();
+                slides.AddLast(Folder() + "gone.png");
+                using (var frame = Frame(form))
+                    Shows(frame, Black, 320, 240);
+                Assert.True(Reach.Get<Timer>(form, "timerMixVideoAndPassToDriver").Enabled);
                 Tick(form, "checkBoxSlideshow", false);
 
                 // Solid colour.
