@@ -960,8 +960,7 @@ namespace QuaraRia
 
         /// <summary>
         /// The countdown is stopped while the schedule dialog is open, because Windows Forms timers
-        /// keep ticking during ShowDialog. If the dialog is not confirmed, the countdown stays
-        /// stopped.
+        /// keep ticking during ShowDialog. If the dialog is cancelled, a scheduled countdown goes on.
         /// </summary>
         private void toolStripButton3_Click(object sender, EventArgs e)
         {
@@ -993,6 +992,11 @@ namespace QuaraRia
                     timerSecondsBeforeStartingRecording.Enabled = true;
                 }
  
+            }
+            else if (Properties.Settings.Default.bCronometerBackwardsOn)
+            {
+                //Cancel changes nothing: a scheduled countdown goes on
+                timerSecondsBeforeStartingRecording.Enabled = true;
             }
         }
 

@@ -133,6 +133,10 @@ namespace QuaraRia.Tests
             Assert.True(Reach.Until(() => Settings.iSecondsBeforeStartingRecording == 1, 3000));
             Assert.Equal("00:00:02", clock.Text);
             Assert.Equal("pyIdle", Status(toolbar));
+            // Cancel in the dialog leaves the countdown running.
+            Reach.WhenOpen<FormRecordWithTimer>(dialog => Reach.Click(dialog, "buttonCancel_Click"));
+            Reach.Click(toolbar, "toolStripButton3_Click");
+            Assert.True(Reach.Get<Timer>(toolbar, "timerSecondsBeforeStartingRecording").Enabled);
             Assert.True(Reach.Until(() => Status(toolbar) == "pyRecording", 3000));
             Assert.Equal(0, Settings.iSecondsBeforeStartingRecording);
             Assert.False(Settings.bCronometerBackwardsOn);
