@@ -946,7 +946,7 @@ namespace QuaraRia
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
             string timestamp
-                       = System.DateTime.Now.ToString("yyyy-MM-dd-hh-mm-ss-fff").ToString();
+                       = System.DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss-fff").ToString();
 
             TakePicture(Properties.Settings.Default.s_Pictures_Folder, timestamp);
             // timerHideTipSucess hides the tip again after 2000 ms.
@@ -1075,7 +1075,7 @@ namespace QuaraRia
             }
 
             string timestamp
-                       = System.DateTime.Now.ToString("yyyy-MM-dd-hh-mm-ss-fff").ToString();
+                       = System.DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss-fff").ToString();
 
             bool bret = RecordMP4(Properties.Settings.Default.bRecordAudio, Properties.Settings.Default.sRecordAudioDevice, i_resolution_W, i_resolution_H, Properties.Settings.Default.s_Videos_Folder, timestamp);
             
