@@ -1014,7 +1014,7 @@ namespace QuaraRia
             //It is how many are left for the clock to start
             int minutesleft = isecondsbeforestartrecording / 60;
             int secondsleft = isecondsbeforestartrecording - minutesleft * 60;
-            string sText = string.Format("{0:D2}:{1:D2}:{2:D2}", 0, minutesleft, secondsleft);
+            string sText = string.Format("{0:D2}:{1:D2}:{2:D2}", minutesleft / 60, minutesleft % 60, secondsleft);
             toolStripTextBox1.Text = sText;
 
             isecondsbeforestartrecording--;
