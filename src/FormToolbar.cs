@@ -262,7 +262,6 @@ namespace QuaraRia
                     toolStripButton14.Visible = true;
                     toolStripButton1.Visible = false;
                     toolStripButton12.Visible = false;
-                    toolStripButton11.Visible = false;
                     toolStripButton10.Visible = false;
                     //---- where it goes on V menu
                     toolStripMenuItem14.Enabled = true;
@@ -502,6 +501,7 @@ namespace QuaraRia
                     toolStripButton10.Visible = true;
                     toolStripButton1.Visible = false;
                     toolStripButton12.Visible = false;
+                    toolStripButton14.Visible = false;
                 }
                 else
                 {
@@ -551,6 +551,7 @@ namespace QuaraRia
                     }
 
                     popupmenuSources.Items[3].BackColor = Color.White;
+                    toolStripButton14.Visible = false;
                 }
 
 
