@@ -1543,6 +1543,16 @@ namespace QuaraRia
                 frmMovieToolbar.Show();
             }
 
+            if (frmScreenCaptureFPSToolbar != null)
+            {
+                frmScreenCaptureFPSToolbar.Show();
+            }
+
+            if (frmSlideshowSecondsIntervalToolbar != null)
+            {
+                frmSlideshowSecondsIntervalToolbar.Show();
+            }
+
 
 
             notifyIcon1.Visible = false;
