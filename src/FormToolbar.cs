@@ -999,6 +999,7 @@ namespace QuaraRia
                 //Cancel changes nothing: a scheduled countdown goes on
                 timerSecondsBeforeStartingRecording.Enabled = true;
             }
+            frmRecordWithTimer.Dispose();
         }
 
         /// <summary>
@@ -1597,6 +1598,7 @@ namespace QuaraRia
             Properties.Settings.Default.iScreenCaptureRegionRectangleW = frmscreencaptureselectregion.rect_selectWidth;
             Properties.Settings.Default.iScreenCaptureRegionRectangleH = frmscreencaptureselectregion.rect_selectHeight;
             Properties.Settings.Default.Save();
+            frmscreencaptureselectregion.Dispose();
 
             //Switch to mode capture region rectangle
             QuaraRia.Properties.Settings.Default.iScreenCaptureMode = 2; //Region
