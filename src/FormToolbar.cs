@@ -262,7 +262,6 @@ namespace QuaraRia
                     toolStripButton14.Visible = true;
                     toolStripButton1.Visible = false;
                     toolStripButton12.Visible = false;
-                    toolStripButton11.Visible = false;
                     toolStripButton10.Visible = false;
                     //---- where it goes on V menu
                     toolStripMenuItem14.Enabled = true;
@@ -502,6 +501,7 @@ namespace QuaraRia
                     toolStripButton10.Visible = true;
                     toolStripButton1.Visible = false;
                     toolStripButton12.Visible = false;
+                    toolStripButton14.Visible = false;
                 }
                 else
                 {
@@ -551,6 +551,7 @@ namespace QuaraRia
                     }
 
                     popupmenuSources.Items[3].BackColor = Color.White;
+                    toolStripButton14.Visible = false;
                 }
 
 
@@ -946,7 +947,7 @@ namespace QuaraRia
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
             string timestamp
-                       = System.DateTime.Now.ToString("yyyy-MM-dd-hh-mm-ss-fff").ToString();
+                       = System.DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss-fff").ToString();
 
             TakePicture(Properties.Settings.Default.s_Pictures_Folder, timestamp);
             // timerHideTipSucess hides the tip again after 2000 ms.
@@ -960,8 +961,7 @@ namespace QuaraRia
 
         /// <summary>
         /// The countdown is stopped while the schedule dialog is open, because Windows Forms timers
-        /// keep ticking during ShowDialog. If the dialog is not confirmed, the countdown stays
-        /// stopped.
+        /// keep ticking during ShowDialog. If the dialog is cancelled, a scheduled countdown goes on.
         /// </summary>
         private void toolStripButton3_Click(object sender, EventArgs e)
         {
@@ -994,6 +994,12 @@ namespace QuaraRia
                 }
  
             }
+            else if (Properties.Settings.Default.bCronometerBackwardsOn)
+            {
+                //Cancel changes nothing: a scheduled countdown goes on
+                timerSecondsBeforeStartingRecording.Enabled = true;
+            }
+            frmRecordWithTimer.Dispose();
         }
 
         /// <summary>
@@ -1010,7 +1016,7 @@ namespace QuaraRia
             //It is how many are left for the clock to start
             int minutesleft = isecondsbeforestartrecording / 60;
             int secondsleft = isecondsbeforestartrecording - minutesleft * 60;
-            string sText = string.Format("{0:D2}:{1:D2}:{2:D2}", 0, minutesleft, secondsleft);
+            string sText = string.Format("{0:D2}:{1:D2}:{2:D2}", minutesleft / 60, minutesleft % 60, secondsleft);
             toolStripTextBox1.Text = sText;
 
             isecondsbeforestartrecording--;
@@ -1071,7 +1077,7 @@ namespace QuaraRia
             }
 
             string timestamp
-                       = System.DateTime.Now.ToString("yyyy-MM-dd-hh-mm-ss-fff").ToString();
+                       = System.DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss-fff").ToString();
 
             bool bret = RecordMP4(Properties.Settings.Default.bRecordAudio, Properties.Settings.Default.sRecordAudioDevice, i_resolution_W, i_resolution_H, Properties.Settings.Default.s_Videos_Folder, timestamp);
             
@@ -1538,6 +1544,16 @@ namespace QuaraRia
                 frmMovieToolbar.Show();
             }
 
+            if (frmScreenCaptureFPSToolbar != null)
+            {
+                frmScreenCaptureFPSToolbar.Show();
+            }
+
+            if (frmSlideshowSecondsIntervalToolbar != null)
+            {
+                frmSlideshowSecondsIntervalToolbar.Show();
+            }
+
 
 
             notifyIcon1.Visible = false;
@@ -1582,6 +1598,7 @@ namespace QuaraRia
             Properties.Settings.Default.iScreenCaptureRegionRectangleW = frmscreencaptureselectregion.rect_selectWidth;
             Properties.Settings.Default.iScreenCaptureRegionRectangleH = frmscreencaptureselectregion.rect_selectHeight;
             Properties.Settings.Default.Save();
+            frmscreencaptureselectregion.Dispose();
 
             //Switch to mode capture region rectangle
             QuaraRia.Properties.Settings.Default.iScreenCaptureMode = 2; //Region
