@@ -531,16 +531,16 @@ namespace QuaraRia
                             int tmpwidth = inseritem.m_Size * bmp.Width / 100;
                             SizeF size = new SizeF(0, 0);
                             // The font grows one point at a time from size 1 until the measured
-                            // text is at least tmpwidth wide. fontSizetmp is incremented after
-                            // each measurement, so the font built below is one size above the last
-                            // one measured, while w and h keep the last measured size. With m_Size
-                            // 0, tmpwidth is 0, the loop never runs, w and h stay 0 and the font
-                            // is size 1.
-                            while (size.Width < (int)tmpwidth)
+                            // text is at least tmpwidth wide. fontSizetmp stays at the size last
+                            // measured, the size of w and h. With m_Size 0, tmpwidth is 0, or with
+                            // an empty text (which measures 0 wide at any size), the loop never
+                            // runs, w and h stay 0 and the font is size 1.
+                            while (inseritem.m_sText.Length > 0 && size.Width < (int)tmpwidth)
                             {
                                 Font tempFont = new Font(fontName, fontSizetmp, cFontySyyle);
                                 size = gfx.MeasureString(inseritem.m_sText, tempFont);
-                                fontSizetmp++;
+                                if (size.Width < (int)tmpwidth)
+                                    fontSizetmp++;
                                 tempFont.Dispose();
                             }
                             Font font = new Font(fontName, fontSizetmp, cFontySyyle);
@@ -562,7 +562,7 @@ namespace QuaraRia
                                     {
                                         gfx.TranslateTransform(bmp.Width / 2 + inseritem.m_X_Offset, (float)bmp.Height / 2);
                                         gfx.RotateTransform(inseritem.m_rotation_angle);
-                                        gfx.TranslateTransform(-bmp.Width / 2 + inseritem.m_X_Offset, -(float)bmp.Height / 2);
+                                        gfx.TranslateTransform(-bmp.Width / 2 - inseritem.m_X_Offset, -(float)bmp.Height / 2);
                                     }
                                     break;
                                 case WatermarkPosition.WIP0:
@@ -673,10 +673,12 @@ namespace QuaraRia
                             // before the face draw below so the face covers the middle.
                             if (inseritem.m_b_Text_Stroke)
                             {
-                                gfx.DrawString(inseritem.m_sText, font, new SolidBrush(Color.FromArgb(ialphaValuenot, inseritem.m_color_Text_Stroke)), (int)X - 1, (int)Y);
-                                gfx.DrawString(inseritem.m_sText, font, new SolidBrush(Color.FromArgb(ialphaValuenot, inseritem.m_color_Text_Stroke)), (int)X + 1, (int)Y);
-                                gfx.DrawString(inseritem.m_sText, font, new SolidBrush(Color.FromArgb(ialphaValuenot, inseritem.m_color_Text_Stroke)), (int)X, (int)Y - 1);
-                                gfx.DrawString(inseritem.m_sText, font, new SolidBrush(Color.FromArgb(ialphaValuenot, inseritem.m_color_Text_Stroke)), (int)X, (int)Y + 1);
+                                SolidBrush sbs = new SolidBrush(Color.FromArgb(ialphaValuenot, inseritem.m_color_Text_Stroke));
+                                gfx.DrawString(inseritem.m_sText, font, sbs, (int)X - 1, (int)Y);
+                                gfx.DrawString(inseritem.m_sText, font, sbs, (int)X + 1, (int)Y);
+                                gfx.DrawString(inseritem.m_sText, font, sbs, (int)X, (int)Y - 1);
+                                gfx.DrawString(inseritem.m_sText, font, sbs, (int)X, (int)Y + 1);
+                                sbs.Dispose();
                             }
                             SolidBrush sb = new SolidBrush(Color.FromArgb(ialphaValuenot, inseritem.m_color_Text_Face));
                             gfx.DrawString(inseritem.m_sText, font, sb, (int)X, (int)Y);

@@ -182,14 +182,16 @@ namespace QuaraRia
                             Font f;
                             // Grows the font one point at a time until the measured text is at
                             // least tgtsize wide, so text size follows the frame width rather than
-                            // a fixed point size. With tgtsize 0 the loop never runs and fsize
-                            // stays 1. Each step creates and disposes a Font, so the cost grows
-                            // with the final point size.
-                            while (strMeasure.Width < tgtsize)
+                            // a fixed point size. fsize stays at the size last measured. With
+                            // tgtsize 0 or an empty text (which measures 0 wide at any size) the
+                            // loop never runs and fsize stays 1. Each step creates and disposes a
+                            // Font, so the cost grows with the final point size.
+                            while (wmi.m_sText.Length > 0 && strMeasure.Width < tgtsize)
                             {
                                 f = new Font(sFont, (float)fsize, fs);
                                 strMeasure = g.MeasureString(wmi.m_sText, f);
-                                fsize += 1;
+                                if (strMeasure.Width < tgtsize)
+                                    fsize += 1;
                                 f.Dispose();
                             }
                             f = new Font(sFont, (float)fsize, fs);
@@ -212,7 +214,7 @@ namespace QuaraRia
                                         // frame's top-left corner. Only angles above zero rotate.
                                         g.TranslateTransform((float)(bmpDest.Width / 2) + (float)wmi.m_X_Offset, (float)bmpDest.Height / 2);
                                         g.RotateTransform(wmi.m_rotation_angle);
-                                        g.TranslateTransform(-(float)(bmpDest.Width / 2) + (float)wmi.m_X_Offset, -(float)bmpDest.Height / 2);
+                                        g.TranslateTransform(-(float)(bmpDest.Width / 2) - (float)wmi.m_X_Offset, -(float)bmpDest.Height / 2);
                                     }
                                     break;
                                 case Form1.WatermarkPosition.WIP0:
@@ -330,10 +332,12 @@ namespace QuaraRia
                             // afterwards covers the middle.
                             if (wmi.m_b_Text_Stroke)
                             {
-                                g.DrawString(wmi.m_sText, f, new SolidBrush(Color.FromArgb(ialpha, wmi.m_color_Text_Stroke)), (int)ix - 1, (int)iy);
-                                g.DrawString(wmi.m_sText, f, new SolidBrush(Color.FromArgb(ialpha, wmi.m_color_Text_Stroke)), (int)ix + 1, (int)iy);
-                                g.DrawString(wmi.m_sText, f, new SolidBrush(Color.FromArgb(ialpha, wmi.m_color_Text_Stroke)), (int)ix, (int)iy - 1);
-                                g.DrawString(wmi.m_sText, f, new SolidBrush(Color.FromArgb(ialpha, wmi.m_color_Text_Stroke)), (int)ix, (int)iy + 1);
+                                SolidBrush sbs = new SolidBrush(Color.FromArgb(ialpha, wmi.m_color_Text_Stroke));
+                                g.DrawString(wmi.m_sText, f, sbs, (int)ix - 1, (int)iy);
+                                g.DrawString(wmi.m_sText, f, sbs, (int)ix + 1, (int)iy);
+                                g.DrawString(wmi.m_sText, f, sbs, (int)ix, (int)iy - 1);
+                                g.DrawString(wmi.m_sText, f, sbs, (int)ix, (int)iy + 1);
+                                sbs.Dispose();
                             }
                             SolidBrush sbf = new SolidBrush(Color.FromArgb(ialpha, wmi.m_color_Text_Face));
                             g.DrawString(wmi.m_sText, f, sbf,(int)ix, (int)iy);

@@ -598,15 +598,16 @@ namespace QuaraRia
                                         // Example: 50 on 1280 gives 640. The loop below raises the
                                         // font size one point at a time from 1 until the measured
                                         // width reaches the target, creating and disposing a Font
-                                        // on each step.
+                                        // on each step. textsize stays at the size last measured.
                                         int max_desired_width = wm.m_Size * bmpVideoMixed.Width / 100;
 
                                         SizeF bigSize = new SizeF(0, 0);
 
-                                        // With a target of 0 the loop never runs, bigSize stays
+                                        // With a target of 0 or an empty text (which measures 0
+                                        // wide at any size) the loop never runs, bigSize stays
                                         // 0×0 and textsize stays 1. The background and border
                                         // rectangles are then empty.
-                                        while (bigSize.Width < max_desired_width)
+                                        while (wm.m_sText.Length > 0 && bigSize.Width < max_desired_width)
                                         {
                                             Font font4 =
                                             new Font(sFontName,
@@ -615,7 +616,8 @@ namespace QuaraRia
                                             //font size
 
                                             bigSize = grfx.MeasureString(wm.m_sText, font4);
-                                            textsize++;
+                                            if (bigSize.Width < max_desired_width)
+                                                textsize++;
                                             font4.Dispose();
                                         }
 
@@ -646,7 +648,7 @@ namespace QuaraRia
                                                 {//axis swapping order
                                                     grfx.TranslateTransform((float)(bmpVideoMixed.Width / 2) + (float)wm.m_X_Offset, (float)bmpVideoMixed.Height / 2);
                                                     grfx.RotateTransform((float)(wm.m_rotation_angle));
-                                                    grfx.TranslateTransform(-(float)(bmpVideoMixed.Width / 2) + (float)wm.m_X_Offset, -(float)bmpVideoMixed.Height / 2);
+                                                    grfx.TranslateTransform(-(float)(bmpVideoMixed.Width / 2) - (float)wm.m_X_Offset, -(float)bmpVideoMixed.Height / 2);
                                                 }
                                                 break;
                                             case WatermarkPosition.WIP0:
@@ -775,24 +777,20 @@ namespace QuaraRia
                                         {
                                             //#draw shadow
                                             //#draw outlines
-                                            grfx.DrawString(wm.m_sText, font5,
-                                                            new SolidBrush(
+                                            SolidBrush sb_stroke = new SolidBrush(
                                                                     Color.FromArgb(newA,
-                                                       wm.m_color_Text_Stroke)), (int)x_1 - 1, (int)y_1);
+                                                       wm.m_color_Text_Stroke));
                                             grfx.DrawString(wm.m_sText, font5,
-                                                            new SolidBrush(
-                                                                    Color.FromArgb(newA,
-                                                       wm.m_color_Text_Stroke)), (int)x_1 + 1, (int)y_1);
+                                                            sb_stroke, (int)x_1 - 1, (int)y_1);
                                             grfx.DrawString(wm.m_sText, font5,
-                                                            new SolidBrush(
-                                                                    Color.FromArgb(newA,
-                                                       wm.m_color_Text_Stroke)), (int)x_1, (int)y_1 - 1);
+                                                            sb_stroke, (int)x_1 + 1, (int)y_1);
+                                            grfx.DrawString(wm.m_sText, font5,
+                                                            sb_stroke, (int)x_1, (int)y_1 - 1);
 
 
                                             grfx.DrawString(wm.m_sText, font5,
-                                                            new SolidBrush(
-                                                                    Color.FromArgb(newA,
-                                                       wm.m_color_Text_Stroke)), (int)x_1, (int)y_1 + 1);
+                                                            sb_stroke, (int)x_1, (int)y_1 + 1);
+                                            sb_stroke.Dispose();
 
                                         }
 

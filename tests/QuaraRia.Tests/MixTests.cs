@@ -168,12 +168,18 @@ namespace QuaraRia.Tests
                     Assert.True(text > 200, text + " light green pixels");
                     Shows(frame, Black, 150, 240, 490, 240);
                 }
+                // An empty text (as a profile may hold) draws nothing, and the mix goes on.
+                var layers = Reach.Get<ArrayList>(form, "WatermarkList");
+                Reach.Set(layers[0], "m_sText", "");
+                using (var frame = Frame(form))
+                    Shows(frame, Black, 320, 240);
+                Reach.Set(layers[0], "m_sText", "Hello");
 
                 // An image layer, over the text: half the width, centred.
                 Reach.Set(form, "sNewLayerName", "image");
                 Reach.Set(form, "itypenewwatermark", 0);
                 Reach.Call(form, "timerGotWatermarkNameNowContinue_Tick", null, EventArgs.Empty);
-                Reach.Set(Reach.Get<ArrayList>(form, "WatermarkList")[1], "m_sImagePath", Png(Red, 200, 100));
+                Reach.Set(layers[1], "m_sImagePath", Png(Red, 200, 100));
                 using (var frame = Frame(form))
                 {
                     Shows(frame, Red, 165, 165, 475, 315, 320, 240);
