@@ -137,12 +137,13 @@ namespace QuaraRia
             }
             // The milliseconds in the stamp keep two starts within the same second from sharing a
             // name.
-            string s_TimeStamp = DateTime.Now.ToString("yyyy-MM-dd-hh-mm-ss-fff").ToString();
+            string s_TimeStamp = DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss-fff").ToString();
             // i_index_closest_resolution must be a valid index into arrayQuaraRiaResolutions.
             bool i_result = RecordMP4(Properties.Settings.Default.bRecordAudio, comboBoxAudioDevice.Text, arrayQuaraRiaResolutions[i_index_closest_resolution].X, arrayQuaraRiaResolutions[i_index_closest_resolution].Y, Properties.Settings.Default.s_Videos_Folder, s_TimeStamp);
             if (!i_result)
             {
                 MessageBox.Show(serrorFailedToRecord);
+                Enable_MainUI_Tabs_On_Recording_Status_Change(true);
                 return i_result;
             }
             // State and buttons change only after the native graph has started.
@@ -160,11 +161,15 @@ namespace QuaraRia
 
         /// <summary>
         /// Counterpart of Record_Pause. It restarts the timer and restores the recording button
-        /// set.
+        /// set. If the native resume fails, the state and buttons stay as they were.
         /// </summary>
         private void Record_Resume()
         {
-            ResumeGraphMP4();
+            if (!ResumeGraphMP4())
+            {
+                MessageBox.Show(serror);
+                return;
+            }
             timerCronometer.Enabled = true;
             toolStripButton11.Enabled = false;
             toolStripButton5.Enabled = false;
@@ -328,7 +333,7 @@ namespace QuaraRia
         {
             // Uses the same stamp format as recordings, so names stay distinct down to the
             // millisecond.
-            string s_TimeStamp = DateTime.Now.ToString("yyyy-MM-dd-hh-mm-ss-fff").ToString();
+            string s_TimeStamp = DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss-fff").ToString();
             TakePicture(Properties.Settings.Default.s_Pictures_Folder, s_TimeStamp);
             tipSuccess.Visible = true;
             timerHideTipSucess.Enabled = true;

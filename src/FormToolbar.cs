@@ -1136,7 +1136,11 @@ namespace QuaraRia
 
         private void Record_Resume()
         {
-            ResumeGraphMP4();
+            if (!ResumeGraphMP4())
+            {
+                MessageBox.Show(serror);
+                return;
+            }
             timerCronometer.Enabled = true;
             toolStripButton3.Enabled = false;
             btnRecord.Enabled = false;
