@@ -363,6 +363,8 @@ namespace QuaraRia
 
             var form = new FormGetLayerName();
             form.ShowDialog();
+            // bok and sLayerName are fields, still read after the dialog is released.
+            form.Dispose();
 
             // Cancelling the dialog leaves everything unchanged.
             if (!form.bok)
@@ -430,9 +432,9 @@ namespace QuaraRia
                             // The image file is read again on every call, so replacing it on disk
                             // changes the next frame. Image.FromFile throws if the file is
                             // missing.
+                            Image img = Image.FromFile(inseritem.m_sImagePath);
                             Graphics gfx = Graphics.FromImage(bmp);
                             gfx.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
-                            Image img = Image.FromFile(inseritem.m_sImagePath);
                             float fRatio = (float)img.Width / (float)img.Height;
 
                             // m_Size is a percentage of the frame width. Multiplying before

@@ -513,7 +513,13 @@ namespace QuaraRia
             {
                 string pth = openFileDialog1.FileName;
                 // The true argument makes FromFile apply the file's embedded colour management.
+                // The previous preview is released once the new one is shown.
+                Image imgPrevious = pictureBox3.Image;
                 pictureBox3.Image = Image.FromFile(pth, true);
+                if (imgPrevious != null)
+                {
+                    imgPrevious.Dispose();
+                }
                 WatermarkItem wmi;
                 wmi = (WatermarkItem)WatermarkList[iCurrentWatermarkIndex];
                 wmi.m_sImagePath = pth;
@@ -579,6 +585,8 @@ namespace QuaraRia
                             tabControl2.TabPages[1].Enabled = false;
                             tabControl2.SelectedIndex = 0;
                             EnableControls(WatermarkType.WTImage, true);
+                            // The previous preview is released once the new one is shown.
+                            Image imgPrevious = pictureBox3.Image;
                             if (wmi.m_sImagePath.Length > 0)
                             {
                                 pictureBox3.Image = Image.FromFile(wmi.m_sImagePath);
@@ -586,6 +594,10 @@ namespace QuaraRia
                             else
                             {
                                 pictureBox3.Image = null;
+                            }
+                            if (imgPrevious != null)
+                            {
+                                imgPrevious.Dispose();
                             }
                             // The flag is raised again before every control assignment below
                             // because each handler that swallows an event clears it.
