@@ -31,6 +31,11 @@ namespace QuaraRia
                     this.timerSecondsBeforeStartingRecording.Enabled = true;
                 }
             }
+            else if (QuaraRia.Properties.Settings.Default.bCronometerBackwardsOn)
+            {
+                // Cancel changes nothing: a scheduled countdown goes on.
+                this.timerSecondsBeforeStartingRecording.Enabled = true;
+            }
             // Reached however the dialog ended.
             QuaraRia.Properties.Settings.Default.bShowingModalDialog = false;
             QuaraRia.Properties.Settings.Default.Save();

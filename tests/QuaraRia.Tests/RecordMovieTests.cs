@@ -83,6 +83,12 @@ namespace QuaraRia.Tests
                     Reach.Click(dialog, "buttonOK_Click");
                 });
                 Reach.Click(form, "toolStripButton11_Click");
+                var countdown = Reach.Get<Timer>(form, "timerSecondsBeforeStartingRecording");
+                Assert.True(Reach.Until(() => countdown.Enabled, 3000));
+                // Cancel in the dialog leaves the countdown running.
+                Reach.WhenOpen<FormRecordWithTimer>(dialog => Reach.Click(dialog, "buttonCancel_Click"));
+                Reach.Click(form, "toolStripButton11_Click");
+                Assert.True(Reach.Until(() => countdown.Enabled, 3000));
                 Assert.True(Reach.Until(() => Status(form) == "pyRecording", 5000));
                 Assert.Equal(0, Properties.Settings.Default.iSecondsBeforeStartingRecording);
                 Assert.False(Properties.Settings.Default.bCronometerBackwardsOn);
