@@ -694,9 +694,8 @@ namespace QuaraRia
         }
 
         /// <summary>
-        /// lang.ini is looked up in the current working directory, not the program folder, so
-        /// starting from another directory changes which file is read. sLanguage names the section.
-        /// Every lookup falls back to "-1", and that text is then shown.
+        /// lang.ini is looked up in the program folder, wherever the program was started from.
+        /// sLanguage names the section. Every lookup falls back to "-1", and that text is then shown.
         /// </summary>
         private void SetLang()
         {
@@ -704,8 +703,8 @@ namespace QuaraRia
             string path;
             string value;
 
-            path = Directory.GetCurrentDirectory();
-            path = path + "\\lang.ini";
+            path = AppDomain.CurrentDomain.BaseDirectory;
+            path = Path.Combine(path, "lang.ini");
             IniFile iniFile = new IniFile(path);
 
             value = READ_VALUE(sIDlang, "IDD_CHROMACAM_DIALOG_IDC_STATICTAB01", path, "-1");
