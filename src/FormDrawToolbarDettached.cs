@@ -324,9 +324,9 @@ namespace QuaraRia
         void SetLang()
         {
             string sl = Settings.Default.sLanguage;
-            // lang.ini is looked up in the current working directory, not the folder of the
-            // executable. A missing key shows up as "-1" in the label.
-            string cp = System.IO.Directory.GetCurrentDirectory();
+            // lang.ini is looked up in the folder of the executable, not the current working
+            // directory. A missing key shows up as "-1" in the label.
+            string cp = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(System.IO.Path.DirectorySeparatorChar);
             cp = cp + "\\" + "lang.ini";
             var ini = new IniFile(cp);
 

@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -41,15 +43,28 @@ namespace QuaraRia.Tests
             Properties.Settings.Default.i_line_width_index = 2;
             Properties.Settings.Default.color_Draw = Red.ToString();
             var toolbar = new FormDrawToolbarDettached();
-            Reach.WhenOpen<FormFreezeScreenAndDrawOver>(freeze =>
+            string hint = null;
+            // Started away from the program's folder.
+            string cwd = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(Path.GetTempPath());
+            try
             {
-                Assert.True(Reach.Until(() => Reach.Get<PictureBox>(freeze, "pictureBox1").Image != null));
-                Reach.Call(freeze, "pictureBox1_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, 100, 50, 0));
-                Reach.Call(freeze, "pictureBox1_MouseMove", null, new MouseEventArgs(MouseButtons.Left, 0, 300, 200, 0));
-                Reach.Call(freeze, "pictureBox1_MouseUp", null, new MouseEventArgs(MouseButtons.Left, 1, 300, 200, 0));
-            });
-            Reach.Call(toolbar, "timerHideUIBeforeDrawing_Tick", null, null);
+                Reach.WhenOpen<FormFreezeScreenAndDrawOver>(freeze =>
+                {
+                    Assert.True(Reach.Until(() => Reach.Get<PictureBox>(freeze, "pictureBox1").Image != null));
+                    hint = Reach.Get<string>(freeze, "sExplanationHowToDraw");
+                    Reach.Call(freeze, "pictureBox1_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, 100, 50, 0));
+                    Reach.Call(freeze, "pictureBox1_MouseMove", null, new MouseEventArgs(MouseButtons.Left, 0, 300, 200, 0));
+                    Reach.Call(freeze, "pictureBox1_MouseUp", null, new MouseEventArgs(MouseButtons.Left, 1, 300, 200, 0));
+                });
+                Reach.Call(toolbar, "timerHideUIBeforeDrawing_Tick", null, null);
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(cwd);
+            }
 
+            Assert.Equal("Click and drag to draw over the frozen screen.", hint);
             var units = Reach.Get<LinkedList<Drawing_Unit>>(toolbar, "List_Drawing_Units");
             Assert.True(Reach.Until(() => units.Count == 1));
             Drawing_Unit du = units.First.Value;
@@ -93,7 +108,17 @@ namespace QuaraRia.Tests
         {
             Reach.ResetSettings();
             var toolbar = new FormDrawToolbarDettached();
-            Reach.Call(toolbar, "SetLang");
+            // Started away from the program's folder.
+            string cwd = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(Path.GetTempPath());
+            try
+            {
+                Reach.Call(toolbar, "SetLang");
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(cwd);
+            }
             Assert.Equal("Drawing", toolbar.Text);
             Assert.Equal("Tools", Reach.Get<ToolStripButton>(toolbar, "toolStripButton17").Text);
             Assert.Equal("Line width 6", Reach.Get<ToolStripButton>(toolbar, "toolStripButton15").Text);
