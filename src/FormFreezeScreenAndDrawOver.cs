@@ -276,10 +276,10 @@ namespace QuaraRia
             {
                 return;
             }
-            bMouseDown = true;
 
             if (e.Button == MouseButtons.Left)
             {
+                bMouseDown = true;
 
                 switch(Properties.Settings.Default.i_current_draw_tool)
                 {

@@ -44,7 +44,9 @@ namespace QuaraRia.Tests
             Properties.Settings.Default.color_Draw = Red.ToString();
             var toolbar = new FormDrawToolbarDettached();
             string hint = null;
-            // Started away from the program's folder.
+            Exception rightDrag = null;
+            // After a right-button drag (which draws and ends nothing), started away from the
+            // program's folder.
             string cwd = Directory.GetCurrentDirectory();
             Directory.SetCurrentDirectory(Path.GetTempPath());
             try
@@ -53,6 +55,12 @@ namespace QuaraRia.Tests
                 {
                     Assert.True(Reach.Until(() => Reach.Get<PictureBox>(freeze, "pictureBox1").Image != null));
                     hint = Reach.Get<string>(freeze, "sExplanationHowToDraw");
+                    rightDrag = Record.Exception(() =>
+                    {
+                        Reach.Call(freeze, "pictureBox1_MouseDown", null, new MouseEventArgs(MouseButtons.Right, 1, 10, 10, 0));
+                        Reach.Call(freeze, "pictureBox1_MouseMove", null, new MouseEventArgs(MouseButtons.Right, 0, 20, 20, 0));
+                    });
+                    Reach.Call(freeze, "pictureBox1_MouseUp", null, new MouseEventArgs(MouseButtons.Right, 1, 20, 20, 0));
                     Reach.Call(freeze, "pictureBox1_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, 100, 50, 0));
                     Reach.Call(freeze, "pictureBox1_MouseMove", null, new MouseEventArgs(MouseButtons.Left, 0, 300, 200, 0));
                     Reach.Call(freeze, "pictureBox1_MouseUp", null, new MouseEventArgs(MouseButtons.Left, 1, 300, 200, 0));
@@ -65,6 +73,7 @@ namespace QuaraRia.Tests
             }
 
             Assert.Equal("Click and drag to draw over the frozen screen.", hint);
+            Assert.Null(rightDrag);
             var units = Reach.Get<LinkedList<Drawing_Unit>>(toolbar, "List_Drawing_Units");
             Assert.True(Reach.Until(() => units.Count == 1));
             Drawing_Unit du = units.First.Value;
