@@ -379,12 +379,12 @@ namespace QuaraRia
                     break;
                 case 1:
                     {
-                        // Dragging up or to the left gives a negative width or height. The value
-                        // is stored unchanged in the unit.
+                        // Dragging up or to the left gives a negative width or height. The
+                        // rectangle is drawn, and stored in the unit, from its top-left corner.
                         rect_selectWidth = e.X - rect_selectX;
                         rect_selectHeight = e.Y - rect_selectY;
-                        pictureBox1.CreateGraphics().DrawRectangle(rect_selectPen, rect_selectX, rect_selectY,
-                                                                               rect_selectWidth, rect_selectHeight);
+                        pictureBox1.CreateGraphics().DrawRectangle(rect_selectPen, Math.Min(rect_selectX, e.X), Math.Min(rect_selectY, e.Y),
+                                                                               Math.Abs(rect_selectWidth), Math.Abs(rect_selectHeight));
                     }
                     break;
                 case 2:
@@ -459,7 +459,7 @@ namespace QuaraRia
 
                         var du = new Drawing_Unit();
                         du.type = 1;
-                        du.rect_selectX = rect_selectX; du.rect_selectY = rect_selectY; du.rect_selectWidth = rect_selectWidth; du.rect_selectHeight = rect_selectHeight;
+                        du.rect_selectX = Math.Min(rect_selectX, rect_selectX + rect_selectWidth); du.rect_selectY = Math.Min(rect_selectY, rect_selectY + rect_selectHeight); du.rect_selectWidth = Math.Abs(rect_selectWidth); du.rect_selectHeight = Math.Abs(rect_selectHeight);
                         du.rect_i_thickness_pen_index = Properties.Settings.Default.i_line_width_index;
                         string scolor = Properties.Settings.Default.color_Draw;
                         var color = ColorFromString(scolor);

@@ -43,29 +43,35 @@ namespace QuaraRia.Tests
             Properties.Settings.Default.i_line_width_index = 2;
             Properties.Settings.Default.color_Draw = Red.ToString();
             var toolbar = new FormDrawToolbarDettached();
+            var units = Reach.Get<LinkedList<Drawing_Unit>>(toolbar, "List_Drawing_Units");
             string hint = null;
             Exception rightDrag = null;
-            // After a right-button drag (which draws and ends nothing), started away from the
-            // program's folder.
+            // Dragged down-right, then up-left over the same rectangle, each after a right-button
+            // drag (which draws and ends nothing), started away from the program's folder.
             string cwd = Directory.GetCurrentDirectory();
             Directory.SetCurrentDirectory(Path.GetTempPath());
             try
             {
-                Reach.WhenOpen<FormFreezeScreenAndDrawOver>(freeze =>
+                foreach (int[] drag in new[] { new[] { 100, 50, 300, 200 }, new[] { 300, 200, 100, 50 } })
                 {
-                    Assert.True(Reach.Until(() => Reach.Get<PictureBox>(freeze, "pictureBox1").Image != null));
-                    hint = Reach.Get<string>(freeze, "sExplanationHowToDraw");
-                    rightDrag = Record.Exception(() =>
+                    Reach.WhenOpen<FormFreezeScreenAndDrawOver>(freeze =>
                     {
-                        Reach.Call(freeze, "pictureBox1_MouseDown", null, new MouseEventArgs(MouseButtons.Right, 1, 10, 10, 0));
-                        Reach.Call(freeze, "pictureBox1_MouseMove", null, new MouseEventArgs(MouseButtons.Right, 0, 20, 20, 0));
+                        Assert.True(Reach.Until(() => Reach.Get<PictureBox>(freeze, "pictureBox1").Image != null));
+                        hint = Reach.Get<string>(freeze, "sExplanationHowToDraw");
+                        rightDrag = Record.Exception(() =>
+                        {
+                            Reach.Call(freeze, "pictureBox1_MouseDown", null, new MouseEventArgs(MouseButtons.Right, 1, 10, 10, 0));
+                            Reach.Call(freeze, "pictureBox1_MouseMove", null, new MouseEventArgs(MouseButtons.Right, 0, 20, 20, 0));
+                        });
+                        Reach.Call(freeze, "pictureBox1_MouseUp", null, new MouseEventArgs(MouseButtons.Right, 1, 20, 20, 0));
+                        Reach.Call(freeze, "pictureBox1_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, drag[0], drag[1], 0));
+                        Reach.Call(freeze, "pictureBox1_MouseMove", null, new MouseEventArgs(MouseButtons.Left, 0, drag[2], drag[3], 0));
+                        Reach.Call(freeze, "pictureBox1_MouseUp", null, new MouseEventArgs(MouseButtons.Left, 1, drag[2], drag[3], 0));
                     });
-                    Reach.Call(freeze, "pictureBox1_MouseUp", null, new MouseEventArgs(MouseButtons.Right, 1, 20, 20, 0));
-                    Reach.Call(freeze, "pictureBox1_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, 100, 50, 0));
-                    Reach.Call(freeze, "pictureBox1_MouseMove", null, new MouseEventArgs(MouseButtons.Left, 0, 300, 200, 0));
-                    Reach.Call(freeze, "pictureBox1_MouseUp", null, new MouseEventArgs(MouseButtons.Left, 1, 300, 200, 0));
-                });
-                Reach.Call(toolbar, "timerHideUIBeforeDrawing_Tick", null, null);
+                    int count = units.Count;
+                    Reach.Call(toolbar, "timerHideUIBeforeDrawing_Tick", null, null);
+                    Assert.True(Reach.Until(() => units.Count == count + 1));
+                }
             }
             finally
             {
@@ -74,12 +80,12 @@ namespace QuaraRia.Tests
 
             Assert.Equal("Click and drag to draw over the frozen screen.", hint);
             Assert.Null(rightDrag);
-            var units = Reach.Get<LinkedList<Drawing_Unit>>(toolbar, "List_Drawing_Units");
-            Assert.True(Reach.Until(() => units.Count == 1));
-            Drawing_Unit du = units.First.Value;
-            Assert.Equal(1, du.type);
-            Assert.Equal(new[] { 100, 50, 200, 150, 2 }, new[] { du.rect_selectX, du.rect_selectY, du.rect_selectWidth, du.rect_selectHeight, du.rect_i_thickness_pen_index });
-            Assert.Equal(Red.ToArgb(), du.rect_pen_color.ToArgb());
+            foreach (Drawing_Unit du in units)
+            {
+                Assert.Equal(1, du.type);
+                Assert.Equal(new[] { 100, 50, 200, 150, 2 }, new[] { du.rect_selectX, du.rect_selectY, du.rect_selectWidth, du.rect_selectHeight, du.rect_i_thickness_pen_index });
+                Assert.Equal(Red.ToArgb(), du.rect_pen_color.ToArgb());
+            }
         }
 
         [Fact]
