@@ -383,22 +383,25 @@ namespace QuaraRia
                         // rectangle is drawn, and stored in the unit, from its top-left corner.
                         rect_selectWidth = e.X - rect_selectX;
                         rect_selectHeight = e.Y - rect_selectY;
-                        pictureBox1.CreateGraphics().DrawRectangle(rect_selectPen, Math.Min(rect_selectX, e.X), Math.Min(rect_selectY, e.Y),
-                                                                               Math.Abs(rect_selectWidth), Math.Abs(rect_selectHeight));
+                        using (Graphics g = pictureBox1.CreateGraphics())
+                            g.DrawRectangle(rect_selectPen, Math.Min(rect_selectX, e.X), Math.Min(rect_selectY, e.Y),
+                                            Math.Abs(rect_selectWidth), Math.Abs(rect_selectHeight));
                     }
                     break;
                 case 2:
                     {
                         ellipse_selectWidth = e.X - ellipse_selectX;
                         ellipse_selectHeight = e.Y - ellipse_selectY;
-                        pictureBox1.CreateGraphics().DrawEllipse(ellipse_selectPen, ellipse_selectX, ellipse_selectY,
-                                                                                    ellipse_selectWidth, ellipse_selectHeight);
+                        using (Graphics g = pictureBox1.CreateGraphics())
+                            g.DrawEllipse(ellipse_selectPen, ellipse_selectX, ellipse_selectY,
+                                          ellipse_selectWidth, ellipse_selectHeight);
                     }
                     break;
                 case 3:
                     {
                         line_endX = e.X; line_endY = e.Y;
-                        pictureBox1.CreateGraphics().DrawLine(line_selectPen, line_selectX, line_selectY, line_endX, line_endY);
+                        using (Graphics g = pictureBox1.CreateGraphics())
+                            g.DrawLine(line_selectPen, line_selectX, line_selectY, line_endX, line_endY);
                     }
                     break;
                 case 4:
