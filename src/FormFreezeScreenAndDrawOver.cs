@@ -246,8 +246,11 @@ namespace QuaraRia
             }
             catch
             {
+                g.Dispose();
+                bmpScreenCapture.Dispose();
                 return;
             }
+            g.Dispose();
             pictureBox1.Image = bmpScreenCapture;
 
             // for drawing...
