@@ -22,10 +22,10 @@ namespace QuaraRia
         /// <summary>
         /// Shape kind of the returned unit: 0 freehand, 1 rectangle, 2 ellipse, 3 line, 4 text.
         /// Only the r_ fields for that kind are filled with drawn data; the others keep their
-        /// defaults.
+        /// defaults. Closed without a shape, it is freehand with no points, which draws nothing.
         /// </summary>
         public int type;
-        public List<Point> r_List_Points;
+        public List<Point> r_List_Points = new List<Point>();
         public int r_pencil_i_thickness_pen_index;
         public Color r_pencil_pen_color;
         public int r_rect_selectX;
@@ -224,7 +224,7 @@ namespace QuaraRia
         /// Runs while the form is still minimized from the designer, so the screenshot shows the
         /// monitor without this overlay. Only after a successful capture does it start
         /// timerPositionWindow, which moves and maximizes the window. If the capture throws, the
-        /// window stays minimized and never shows the image.
+        /// form closes without a shape.
         /// </summary>
         private void timerPaintPictureBox_Tick(object sender, EventArgs e)
         {         
@@ -248,6 +248,7 @@ namespace QuaraRia
             {
                 g.Dispose();
                 bmpScreenCapture.Dispose();
+                Close();
                 return;
             }
             g.Dispose();

@@ -86,6 +86,16 @@ namespace QuaraRia.Tests
                 Assert.Equal(new[] { 100, 50, 200, 150, 2 }, new[] { du.rect_selectX, du.rect_selectY, du.rect_selectWidth, du.rect_selectHeight, du.rect_i_thickness_pen_index });
                 Assert.Equal(Red.ToArgb(), du.rect_pen_color.ToArgb());
             }
+
+            // Closed without a shape (as by Alt+F4), it adds a unit that the layer draws as nothing.
+            Reach.WhenOpen<FormFreezeScreenAndDrawOver>(freeze =>
+            {
+                Assert.True(Reach.Until(() => Reach.Get<PictureBox>(freeze, "pictureBox1").Image != null));
+                freeze.Close();
+            });
+            Reach.Call(toolbar, "timerHideUIBeforeDrawing_Tick", null, null);
+            Assert.True(Reach.Until(() => units.Count == 3));
+            toolbar.Create_Bitmap_Drawing().Dispose();
         }
 
         [Fact]
