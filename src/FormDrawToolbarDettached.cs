@@ -574,7 +574,8 @@ namespace QuaraRia
 
         /// <summary>
         /// Copies every field the freeze form returned, whatever its type. Create_Bitmap_Drawing
-        /// later picks the fields by type. One unit is appended per freeze session.
+        /// later picks the fields by type. One unit is appended per freeze session, and the freeze
+        /// form is disposed once read.
         /// </summary>
         private void timerHideUIAfterDrawing_Tick(object sender, EventArgs e)
         {
@@ -614,6 +615,7 @@ namespace QuaraRia
             du.text_pen_color = frmFreezeScreenAndDrawOver.r_text_pen_color;
             du.text_i_alignment = frmFreezeScreenAndDrawOver.r_text_i_alignment;
             List_Drawing_Units.AddLast(du);
+            frmFreezeScreenAndDrawOver.Dispose();
         }
 
         private void timerSetTopMost_Tick(object sender, EventArgs e)
