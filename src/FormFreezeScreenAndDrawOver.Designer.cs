@@ -10,6 +10,12 @@ namespace QuaraRia
             {
                 components.Dispose();
             }
+            // The screen capture that pictureBox1 shows, and its copy.
+            if (disposing)
+            {
+                pictureBox1.Image?.Dispose();
+                bmpScreen?.Dispose();
+            }
             base.Dispose(disposing);
         }
 
