@@ -644,6 +644,7 @@ namespace QuaraRia
                 // freeze session starts.
                 if (frmEnterTextForDrawing.bok == false) // cancel
                 {
+                    frmEnterTextForDrawing.Dispose();
                     Settings.Default.bShowingModalDialog = false;
                     return;
                 }
@@ -651,6 +652,7 @@ namespace QuaraRia
                 Settings.Default.sDrawingFont = frmEnterTextForDrawing.sFontName;
                 Settings.Default.iDrawingTextFontSize = frmEnterTextForDrawing.ifontSize;
                 Settings.Default.iDrawingTextAligment = frmEnterTextForDrawing.iAlignment;
+                frmEnterTextForDrawing.Dispose();
                 Settings.Default.Save();
                 // bShowingModalDialog is cleared on a later tick, not here.
                 timerStopShowingPencialWarning.Enabled = true;
