@@ -324,9 +324,9 @@ namespace QuaraRia
         void SetLang()
         {
             string sl = Settings.Default.sLanguage;
-            // lang.ini is looked up in the current working directory, not the folder of the
-            // executable. A missing key shows up as "-1" in the label.
-            string cp = System.IO.Directory.GetCurrentDirectory();
+            // lang.ini is looked up in the folder of the executable, not the current working
+            // directory. A missing key shows up as "-1" in the label.
+            string cp = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(System.IO.Path.DirectorySeparatorChar);
             cp = cp + "\\" + "lang.ini";
             var ini = new IniFile(cp);
 
@@ -574,7 +574,8 @@ namespace QuaraRia
 
         /// <summary>
         /// Copies every field the freeze form returned, whatever its type. Create_Bitmap_Drawing
-        /// later picks the fields by type. One unit is appended per freeze session.
+        /// later picks the fields by type. One unit is appended per freeze session, and the freeze
+        /// form is disposed once read.
         /// </summary>
         private void timerHideUIAfterDrawing_Tick(object sender, EventArgs e)
         {
@@ -614,6 +615,7 @@ namespace QuaraRia
             du.text_pen_color = frmFreezeScreenAndDrawOver.r_text_pen_color;
             du.text_i_alignment = frmFreezeScreenAndDrawOver.r_text_i_alignment;
             List_Drawing_Units.AddLast(du);
+            frmFreezeScreenAndDrawOver.Dispose();
         }
 
         private void timerSetTopMost_Tick(object sender, EventArgs e)
@@ -642,6 +644,7 @@ namespace QuaraRia
                 // freeze session starts.
                 if (frmEnterTextForDrawing.bok == false) // cancel
                 {
+                    frmEnterTextForDrawing.Dispose();
                     Settings.Default.bShowingModalDialog = false;
                     return;
                 }
@@ -649,6 +652,7 @@ namespace QuaraRia
                 Settings.Default.sDrawingFont = frmEnterTextForDrawing.sFontName;
                 Settings.Default.iDrawingTextFontSize = frmEnterTextForDrawing.ifontSize;
                 Settings.Default.iDrawingTextAligment = frmEnterTextForDrawing.iAlignment;
+                frmEnterTextForDrawing.Dispose();
                 Settings.Default.Save();
                 // bShowingModalDialog is cleared on a later tick, not here.
                 timerStopShowingPencialWarning.Enabled = true;

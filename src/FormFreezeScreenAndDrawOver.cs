@@ -22,10 +22,10 @@ namespace QuaraRia
         /// <summary>
         /// Shape kind of the returned unit: 0 freehand, 1 rectangle, 2 ellipse, 3 line, 4 text.
         /// Only the r_ fields for that kind are filled with drawn data; the others keep their
-        /// defaults.
+        /// defaults. Closed without a shape, it is freehand with no points, which draws nothing.
         /// </summary>
         public int type;
-        public List<Point> r_List_Points;
+        public List<Point> r_List_Points = new List<Point>();
         public int r_pencil_i_thickness_pen_index;
         public Color r_pencil_pen_color;
         public int r_rect_selectX;
@@ -164,9 +164,9 @@ namespace QuaraRia
         {
 
             string current_config_lang = Properties.Settings.Default.sLanguage;
-            // lang.ini is looked up in the current working directory, which need not be the
-            // executable's folder. If the key is absent, the hint text becomes "-1".
-            string currentPath = System.IO.Directory.GetCurrentDirectory();
+            // lang.ini is looked up in the executable's folder, whatever the working directory.
+            // If the key is absent, the hint text becomes "-1".
+            string currentPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(System.IO.Path.DirectorySeparatorChar);
             currentPath += @"\lang.ini";
             string resourceText = READ_VALUE(SECTION: current_config_lang, KEY: "IDD_TMP_000008", PATH: currentPath, DEFAULT_VALUE: "-1");
             sExplanationHowToDraw = resourceText;
@@ -224,7 +224,7 @@ namespace QuaraRia
         /// Runs while the form is still minimized from the designer, so the screenshot shows the
         /// monitor without this overlay. Only after a successful capture does it start
         /// timerPositionWindow, which moves and maximizes the window. If the capture throws, the
-        /// window stays minimized and never shows the image.
+        /// form closes without a shape.
         /// </summary>
         private void timerPaintPictureBox_Tick(object sender, EventArgs e)
         {         
@@ -246,8 +246,12 @@ namespace QuaraRia
             }
             catch
             {
+                g.Dispose();
+                bmpScreenCapture.Dispose();
+                Close();
                 return;
             }
+            g.Dispose();
             pictureBox1.Image = bmpScreenCapture;
 
             // for drawing...
@@ -276,10 +280,10 @@ namespace QuaraRia
             {
                 return;
             }
-            bMouseDown = true;
 
             if (e.Button == MouseButtons.Left)
             {
+                bMouseDown = true;
 
                 switch(Properties.Settings.Default.i_current_draw_tool)
                 {
@@ -379,26 +383,29 @@ namespace QuaraRia
                     break;
                 case 1:
                     {
-                        // Dragging up or to the left gives a negative width or height. The value
-                        // is stored unchanged in the unit.
+                        // Dragging up or to the left gives a negative width or height. The
+                        // rectangle is drawn, and stored in the unit, from its top-left corner.
                         rect_selectWidth = e.X - rect_selectX;
                         rect_selectHeight = e.Y - rect_selectY;
-                        pictureBox1.CreateGraphics().DrawRectangle(rect_selectPen, rect_selectX, rect_selectY,
-                                                                               rect_selectWidth, rect_selectHeight);
+                        using (Graphics g = pictureBox1.CreateGraphics())
+                            g.DrawRectangle(rect_selectPen, Math.Min(rect_selectX, e.X), Math.Min(rect_selectY, e.Y),
+                                            Math.Abs(rect_selectWidth), Math.Abs(rect_selectHeight));
                     }
                     break;
                 case 2:
                     {
                         ellipse_selectWidth = e.X - ellipse_selectX;
                         ellipse_selectHeight = e.Y - ellipse_selectY;
-                        pictureBox1.CreateGraphics().DrawEllipse(ellipse_selectPen, ellipse_selectX, ellipse_selectY,
-                                                                                    ellipse_selectWidth, ellipse_selectHeight);
+                        using (Graphics g = pictureBox1.CreateGraphics())
+                            g.DrawEllipse(ellipse_selectPen, ellipse_selectX, ellipse_selectY,
+                                          ellipse_selectWidth, ellipse_selectHeight);
                     }
                     break;
                 case 3:
                     {
                         line_endX = e.X; line_endY = e.Y;
-                        pictureBox1.CreateGraphics().DrawLine(line_selectPen, line_selectX, line_selectY, line_endX, line_endY);
+                        using (Graphics g = pictureBox1.CreateGraphics())
+                            g.DrawLine(line_selectPen, line_selectX, line_selectY, line_endX, line_endY);
                     }
                     break;
                 case 4:
@@ -459,7 +466,7 @@ namespace QuaraRia
 
                         var du = new Drawing_Unit();
                         du.type = 1;
-                        du.rect_selectX = rect_selectX; du.rect_selectY = rect_selectY; du.rect_selectWidth = rect_selectWidth; du.rect_selectHeight = rect_selectHeight;
+                        du.rect_selectX = Math.Min(rect_selectX, rect_selectX + rect_selectWidth); du.rect_selectY = Math.Min(rect_selectY, rect_selectY + rect_selectHeight); du.rect_selectWidth = Math.Abs(rect_selectWidth); du.rect_selectHeight = Math.Abs(rect_selectHeight);
                         du.rect_i_thickness_pen_index = Properties.Settings.Default.i_line_width_index;
                         string scolor = Properties.Settings.Default.color_Draw;
                         var color = ColorFromString(scolor);

@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -41,21 +43,59 @@ namespace QuaraRia.Tests
             Properties.Settings.Default.i_line_width_index = 2;
             Properties.Settings.Default.color_Draw = Red.ToString();
             var toolbar = new FormDrawToolbarDettached();
+            var units = Reach.Get<LinkedList<Drawing_Unit>>(toolbar, "List_Drawing_Units");
+            string hint = null;
+            Exception rightDrag = null;
+            // Dragged down-right, then up-left over the same rectangle, each after a right-button
+            // drag (which draws and ends nothing), started away from the program's folder.
+            string cwd = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(Path.GetTempPath());
+            try
+            {
+                foreach (int[] drag in new[] { new[] { 100, 50, 300, 200 }, new[] { 300, 200, 100, 50 } })
+                {
+                    Reach.WhenOpen<FormFreezeScreenAndDrawOver>(freeze =>
+                    {
+                        Assert.True(Reach.Until(() => Reach.Get<PictureBox>(freeze, "pictureBox1").Image != null));
+                        hint = Reach.Get<string>(freeze, "sExplanationHowToDraw");
+                        rightDrag = Record.Exception(() =>
+                        {
+                            Reach.Call(freeze, "pictureBox1_MouseDown", null, new MouseEventArgs(MouseButtons.Right, 1, 10, 10, 0));
+                            Reach.Call(freeze, "pictureBox1_MouseMove", null, new MouseEventArgs(MouseButtons.Right, 0, 20, 20, 0));
+                        });
+                        Reach.Call(freeze, "pictureBox1_MouseUp", null, new MouseEventArgs(MouseButtons.Right, 1, 20, 20, 0));
+                        Reach.Call(freeze, "pictureBox1_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, drag[0], drag[1], 0));
+                        Reach.Call(freeze, "pictureBox1_MouseMove", null, new MouseEventArgs(MouseButtons.Left, 0, drag[2], drag[3], 0));
+                        Reach.Call(freeze, "pictureBox1_MouseUp", null, new MouseEventArgs(MouseButtons.Left, 1, drag[2], drag[3], 0));
+                    });
+                    int count = units.Count;
+                    Reach.Call(toolbar, "timerHideUIBeforeDrawing_Tick", null, null);
+                    Assert.True(Reach.Until(() => units.Count == count + 1));
+                }
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(cwd);
+            }
+
+            Assert.Equal("Click and drag to draw over the frozen screen.", hint);
+            Assert.Null(rightDrag);
+            foreach (Drawing_Unit du in units)
+            {
+                Assert.Equal(1, du.type);
+                Assert.Equal(new[] { 100, 50, 200, 150, 2 }, new[] { du.rect_selectX, du.rect_selectY, du.rect_selectWidth, du.rect_selectHeight, du.rect_i_thickness_pen_index });
+                Assert.Equal(Red.ToArgb(), du.rect_pen_color.ToArgb());
+            }
+
+            // Closed without a shape (as by Alt+F4), it adds a unit that the layer draws as nothing.
             Reach.WhenOpen<FormFreezeScreenAndDrawOver>(freeze =>
             {
                 Assert.True(Reach.Until(() => Reach.Get<PictureBox>(freeze, "pictureBox1").Image != null));
-                Reach.Call(freeze, "pictureBox1_MouseDown", null, new MouseEventArgs(MouseButtons.Left, 1, 100, 50, 0));
-                Reach.Call(freeze, "pictureBox1_MouseMove", null, new MouseEventArgs(MouseButtons.Left, 0, 300, 200, 0));
-                Reach.Call(freeze, "pictureBox1_MouseUp", null, new MouseEventArgs(MouseButtons.Left, 1, 300, 200, 0));
+                freeze.Close();
             });
             Reach.Call(toolbar, "timerHideUIBeforeDrawing_Tick", null, null);
-
-            var units = Reach.Get<LinkedList<Drawing_Unit>>(toolbar, "List_Drawing_Units");
-            Assert.True(Reach.Until(() => units.Count == 1));
-            Drawing_Unit du = units.First.Value;
-            Assert.Equal(1, du.type);
-            Assert.Equal(new[] { 100, 50, 200, 150, 2 }, new[] { du.rect_selectX, du.rect_selectY, du.rect_selectWidth, du.rect_selectHeight, du.rect_i_thickness_pen_index });
-            Assert.Equal(Red.ToArgb(), du.rect_pen_color.ToArgb());
+            Assert.True(Reach.Until(() => units.Count == 3));
+            toolbar.Create_Bitmap_Drawing().Dispose();
         }
 
         [Fact]
@@ -93,7 +133,17 @@ namespace QuaraRia.Tests
         {
             Reach.ResetSettings();
             var toolbar = new FormDrawToolbarDettached();
-            Reach.Call(toolbar, "SetLang");
+            // Started away from the program's folder.
+            string cwd = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(Path.GetTempPath());
+            try
+            {
+                Reach.Call(toolbar, "SetLang");
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(cwd);
+            }
             Assert.Equal("Drawing", toolbar.Text);
             Assert.Equal("Tools", Reach.Get<ToolStripButton>(toolbar, "toolStripButton17").Text);
             Assert.Equal("Line width 6", Reach.Get<ToolStripButton>(toolbar, "toolStripButton15").Text);
