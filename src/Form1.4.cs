@@ -235,7 +235,7 @@ namespace QuaraRia
         /// <summary>
         /// Countdown step. The timer stops at the start of each tick and restarts only while
         /// seconds remain, so ticks never overlap. The value shown is the one before the decrement.
-        /// For example, 75 shows 00:01:15. The hour field is always 0.
+        /// For example, 75 shows 00:01:15, and 3725 shows 01:02:05.
         /// </summary>
         private void timerSecondsBeforeStartingRecording_Tick(object sender, EventArgs e)
         {
@@ -243,7 +243,7 @@ namespace QuaraRia
             int imin = isecondsbeforestartrecording / 60;
             int isec = isecondsbeforestartrecording - imin * 60;
             const string sformat = "{0:D2}:{1:D2}:{2:D2}";
-            var s_timerDisplay = string.Format(sformat, 0, imin, isec);
+            var s_timerDisplay = string.Format(sformat, imin / 60, imin % 60, isec);
             labelCronometer.Text = s_timerDisplay;
             isecondsbeforestartrecording--;
             // The remaining count is saved on every tick so it survives in settings.
