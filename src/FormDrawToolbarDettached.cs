@@ -326,8 +326,7 @@ namespace QuaraRia
             string sl = Settings.Default.sLanguage;
             // lang.ini is looked up in the folder of the executable, not the current working
             // directory. A missing key shows up as "-1" in the label.
-            string cp = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(System.IO.Path.DirectorySeparatorChar);
-            cp = cp + "\\" + "lang.ini";
+            string cp = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lang.ini");
             var ini = new IniFile(cp);
 
 

@@ -166,8 +166,7 @@ namespace QuaraRia
             string current_config_lang = Properties.Settings.Default.sLanguage;
             // lang.ini is looked up in the executable's folder, whatever the working directory.
             // If the key is absent, the hint text becomes "-1".
-            string currentPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(System.IO.Path.DirectorySeparatorChar);
-            currentPath += @"\lang.ini";
+            string currentPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lang.ini");
             string resourceText = READ_VALUE(SECTION: current_config_lang, KEY: "IDD_TMP_000008", PATH: currentPath, DEFAULT_VALUE: "-1");
             sExplanationHowToDraw = resourceText;
         }

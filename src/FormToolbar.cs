@@ -703,8 +703,7 @@ namespace QuaraRia
             string path;
             string value;
 
-            path = AppDomain.CurrentDomain.BaseDirectory;
-            path = Path.Combine(path, "lang.ini");
+            path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lang.ini");
             IniFile iniFile = new IniFile(path);
 
             value = READ_VALUE(sIDlang, "IDD_CHROMACAM_DIALOG_IDC_STATICTAB01", path, "-1");
