@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -48,9 +47,7 @@ namespace QuaraRia.Tests
             Exception rightDrag = null;
             // Dragged down-right, then up-left over the same rectangle, each after a right-button
             // drag (which draws and ends nothing), started away from the program's folder.
-            string cwd = Directory.GetCurrentDirectory();
-            Directory.SetCurrentDirectory(Path.GetTempPath());
-            try
+            Reach.InAnotherFolder(() =>
             {
                 foreach (int[] drag in new[] { new[] { 100, 50, 300, 200 }, new[] { 300, 200, 100, 50 } })
                 {
@@ -72,11 +69,7 @@ namespace QuaraRia.Tests
                     Reach.Call(toolbar, "timerHideUIBeforeDrawing_Tick", null, null);
                     Assert.True(Reach.Until(() => units.Count == count + 1));
                 }
-            }
-            finally
-            {
-                Directory.SetCurrentDirectory(cwd);
-            }
+            });
 
             Assert.Equal("Click and drag to draw over the frozen screen.", hint);
             Assert.Null(rightDrag);
@@ -133,17 +126,7 @@ namespace QuaraRia.Tests
         {
             Reach.ResetSettings();
             var toolbar = new FormDrawToolbarDettached();
-            // Started away from the program's folder.
-            string cwd = Directory.GetCurrentDirectory();
-            Directory.SetCurrentDirectory(Path.GetTempPath());
-            try
-            {
-                Reach.Call(toolbar, "SetLang");
-            }
-            finally
-            {
-                Directory.SetCurrentDirectory(cwd);
-            }
+            Reach.InAnotherFolder(() => Reach.Call(toolbar, "SetLang"));
             Assert.Equal("Drawing", toolbar.Text);
             Assert.Equal("Tools", Reach.Get<ToolStripButton>(toolbar, "toolStripButton17").Text);
             Assert.Equal("Line width 6", Reach.Get<ToolStripButton>(toolbar, "toolStripButton15").Text);

@@ -81,6 +81,15 @@ namespace QuaraRia.Tests
             t.Start();
         }
 
+        /// <summary>Runs the action as a program started from another folder (a shortcut's) would.</summary>
+        public static void InAnotherFolder(Action action)
+        {
+            string folder = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(Path.GetTempPath());
+            try { action(); }
+            finally { Directory.SetCurrentDirectory(folder); }
+        }
+
         static readonly string EmptyFolder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
 
         /// <summary>

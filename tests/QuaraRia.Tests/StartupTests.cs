@@ -21,15 +21,12 @@ namespace QuaraRia.Tests
             Reach.ResetSettings();
             var form = new Form1();
             var login = new FormLogin();
-            // Started from another folder (a shortcut's): lang.ini is read beside the program.
-            string folder = Directory.GetCurrentDirectory();
-            Directory.SetCurrentDirectory(Path.GetTempPath());
-            try
+            // Started from another folder: lang.ini is read beside the program.
+            Reach.InAnotherFolder(() =>
             {
                 Reach.Call(login, "SetLang");
                 Reach.Call(form, "SetLang");
-            }
-            finally { Directory.SetCurrentDirectory(folder); }
+            });
             Assert.Equal("Account code", Reach.Get<Label>(login, "label1").Text);
             Assert.Equal("Screen", Control<CheckBox>(form, "checkBoxScreen").Text);
             Assert.Equal("Record", Control<ToolStripButton>(form, "toolStripButton5").Text);
