@@ -51,7 +51,7 @@ namespace QuaraRia
             this.timerHideUIAfterDrawing = new System.Windows.Forms.Timer(this.components);
             this.timerSetTopMost = new System.Windows.Forms.Timer(this.components);
             this.timerShowPencilWarning = new System.Windows.Forms.Timer(this.components);
-            this.timerStopShowingPencialWarning = new System.Windows.Forms.Timer(this.components);
+            this.timerStopShowingPencilWarning = new System.Windows.Forms.Timer(this.components);
             this.toolStripDraw.SuspendLayout();
             this.contextMenuDrawTools.SuspendLayout();
             this.SuspendLayout();
@@ -282,9 +282,9 @@ namespace QuaraRia
             // 
             this.timerShowPencilWarning.Tick += new System.EventHandler(this.timerShowPencilWarning_Tick);
             // 
-            // timerStopShowingPencialWarning
+            // timerStopShowingPencilWarning
             // 
-            this.timerStopShowingPencialWarning.Tick += new System.EventHandler(this.timerStopShowingPencialWarning_Tick);
+            this.timerStopShowingPencilWarning.Tick += new System.EventHandler(this.timerStopShowingPencilWarning_Tick);
             // 
             // FormDrawToolbarDettached
             // 
@@ -338,6 +338,6 @@ namespace QuaraRia
         private System.Windows.Forms.Timer timerHideUIAfterDrawing;
         private System.Windows.Forms.Timer timerSetTopMost;
         private System.Windows.Forms.Timer timerShowPencilWarning;
-        private System.Windows.Forms.Timer timerStopShowingPencialWarning;
+        private System.Windows.Forms.Timer timerStopShowingPencilWarning;
     }
 }

@@ -654,7 +654,7 @@ namespace QuaraRia
                 frmEnterTextForDrawing.Dispose();
                 Settings.Default.Save();
                 // bShowingModalDialog is cleared on a later tick, not here.
-                timerStopShowingPencialWarning.Enabled = true;
+                timerStopShowingPencilWarning.Enabled = true;
             }
             SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_MINIMIZE_FOR_DRAWING, 0);
             // The freeze form opens on a later tick, after the minimize message has been handled
@@ -662,9 +662,9 @@ namespace QuaraRia
             this.timerHideUIBeforeDrawing.Enabled = true;
         }
 
-        private void timerStopShowingPencialWarning_Tick(object sender, EventArgs e)
+        private void timerStopShowingPencilWarning_Tick(object sender, EventArgs e)
         {
-            timerStopShowingPencialWarning.Enabled = false;
+            timerStopShowingPencilWarning.Enabled = false;
             Settings.Default.bShowingModalDialog = false;
         }
     }
