@@ -136,29 +136,29 @@ namespace QuaraRia
                     case 4: // text
                         {
                             Color clr = du.text_pen_color;
-                            string s1 = du.text_string;
+                            string sText = du.text_string;
                             SolidBrush br = new SolidBrush(clr);
                             FontStyle fs = FontStyle.Regular;
                             // The stored size is scaled by three, e.g. 12 becomes a 36 point font.
                             Font f = new Font(du.text_font_name, du.text_font_size * 3, fs);
-                            StringFormat aligment = new StringFormat();
+                            StringFormat alignment = new StringFormat();
                             // Values other than 0, 1 and 2 leave StringFormat at its default,
                             // Near.
                             switch (du.text_i_alignment)
                             {
                                 case 0:
-                                    aligment.Alignment = StringAlignment.Near;
+                                    alignment.Alignment = StringAlignment.Near;
                                     break;
                                 case 1:
-                                    aligment.Alignment = StringAlignment.Center;
+                                    alignment.Alignment = StringAlignment.Center;
                                     break;
                                 case 2:
-                                    aligment.Alignment = StringAlignment.Far;
+                                    alignment.Alignment = StringAlignment.Far;
                                     break;
                             }
 
-                            gr.DrawString(s1, f, br, du.text_selectX, du.text_selectY, aligment);
-                            aligment.Dispose();
+                            gr.DrawString(sText, f, br, du.text_selectX, du.text_selectY, alignment);
+                            alignment.Dispose();
                             f.Dispose();
                             br.Dispose();
                             break;

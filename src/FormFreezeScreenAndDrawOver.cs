@@ -105,8 +105,8 @@ namespace QuaraRia
         {
             string[] file;
             file = System.IO.File.ReadAllLines(PATH);
-            string sframeline, skeyvalue, ssection = "";
-            string[] array;
+            string sframeline, skey, ssection = "";
+            string[] split;
             foreach (string sline in file)
             {
                 if (sline.StartsWith("[") && sline.EndsWith("]"))
@@ -117,16 +117,16 @@ namespace QuaraRia
                     sframeline = sline;
                     // A limit of 2 keeps any further '=' in the value. For example, "K=a=b"
                     // returns "a=b".
-                    array = sframeline.Split(new char[] { '=' }, 2);
-                    skeyvalue = array[0];
-                    if (array.Length>=1)
-                        if (skeyvalue == KEY)
+                    split = sframeline.Split(new char[] { '=' }, 2);
+                    skey = split[0];
+                    if (split.Length>=1)
+                        if (skey == KEY)
                         {
                             // A line that equals the key but has no '=' returns the default.
-                            if (array.Length == 1)
+                            if (split.Length == 1)
                                 return DEFAULT_VALUE;
                             else
-                                return array[1];
+                                return split[1];
                         }
                 }
 
@@ -149,8 +149,8 @@ namespace QuaraRia
             int pCommaAfterG = scolor.IndexOf(",", pG);
             string sG = scolor.Substring(pG + ("G=").Length, pCommaAfterG - (pG + ("G=").Length));
             int pB = scolor.IndexOf("B=");
-            int pGracingAfterB = scolor.IndexOf("]", pB);
-            string sB = scolor.Substring(pB + ("B=").Length, pGracingAfterB - (pB + ("B=").Length));
+            int pBracketAfterB = scolor.IndexOf("]", pB);
+            string sB = scolor.Substring(pB + ("B=").Length, pBracketAfterB - (pB + ("B=").Length));
             string s = null;
             s = (sR + " " + sG + " " + sB);
             int iR = int.Parse(sR);
@@ -620,8 +620,8 @@ namespace QuaraRia
                             // collected.
                             if (List_Points.Count > 2)
                             {
-                                Point[] ponts = List_Points.ToArray();
-                                e.Graphics.DrawLines(pencil_selectPen, ponts);
+                                Point[] points = List_Points.ToArray();
+                                e.Graphics.DrawLines(pencil_selectPen, points);
                             }
                         }
                         break;
