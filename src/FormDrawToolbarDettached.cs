@@ -297,7 +297,6 @@ namespace QuaraRia
         /// </summary>
         private Color ColorFromString(string scolor)
         {
-            Color selectedColor = Color.Black;
             int spos = scolor.IndexOf("R=");
             int epos = scolor.IndexOf(",", spos);
 
@@ -310,8 +309,6 @@ namespace QuaraRia
             spos = scolor.IndexOf("B=");
             epos = scolor.IndexOf("]", spos);
             string sB = scolor.Substring(spos + 2, epos - (spos + 2));
-
-            string rgbFinal = sR + " " + sG + " " + sB;
 
             int iR = Int32.Parse(sR);
             int iG = Int32.Parse(sG);
@@ -327,7 +324,6 @@ namespace QuaraRia
             // lang.ini is looked up in the folder of the executable, not the current working
             // directory. A missing key shows up as "-1" in the label.
             string cp = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lang.ini");
-            var ini = new IniFile(cp);
 
 
             var sv = READ_VALUE(sl, "IDD_TMP_000029", cp, "-1");
@@ -504,8 +500,7 @@ namespace QuaraRia
         /// </summary>
         public string READ_VALUE(string SECTION, string KEY, string PATH, string DEFAULT_VALUE = "")
         {
-            string file = PATH;
-            string[] lines = System.IO.File.ReadAllLines(file);
+            string[] lines = System.IO.File.ReadAllLines(PATH);
 
             string currentSection = "";
             foreach (var line in lines)

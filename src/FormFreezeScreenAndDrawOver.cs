@@ -105,7 +105,7 @@ namespace QuaraRia
         {
             string[] file;
             file = System.IO.File.ReadAllLines(PATH);
-            string sframeline, skey, ssection = "";
+            string skey, ssection = "";
             string[] split;
             foreach (string sline in file)
             {
@@ -114,10 +114,9 @@ namespace QuaraRia
                 else
                 if (ssection.Equals("[" + SECTION + "]"))
                 {
-                    sframeline = sline;
                     // A limit of 2 keeps any further '=' in the value. For example, "K=a=b"
                     // returns "a=b".
-                    split = sframeline.Split(new char[] { '=' }, 2);
+                    split = sline.Split(new char[] { '=' }, 2);
                     skey = split[0];
                     if (split.Length>=1)
                         if (skey == KEY)
@@ -141,7 +140,6 @@ namespace QuaraRia
         /// </summary>
         private Color ColorFromString(string scolor)
         {
-            Color cc = Color.Black;
             int pR = scolor.IndexOf("R=");
             int pCommaAfterR = scolor.IndexOf(",", pR);
             string sR = scolor.Substring(pR + ("R=").Length, pCommaAfterR - (pR + ("R=").Length));
@@ -151,13 +149,10 @@ namespace QuaraRia
             int pB = scolor.IndexOf("B=");
             int pBracketAfterB = scolor.IndexOf("]", pB);
             string sB = scolor.Substring(pB + ("B=").Length, pBracketAfterB - (pB + ("B=").Length));
-            string s = null;
-            s = (sR + " " + sG + " " + sB);
             int iR = int.Parse(sR);
             int iG = int.Parse(sG);
             int iB = int.Parse(sB);
-            cc = Color.FromArgb(iR, iG, iB);
-            return cc;
+            return Color.FromArgb(iR, iG, iB);
         }
 
         private void SetLang()
@@ -585,9 +580,8 @@ namespace QuaraRia
             // measured text at 10,10. The early return skips the shape preview.
             if (bDrawHowToText)
             {
-                string text = sExplanationHowToDraw;
                 Color color = Color.Red;
-                string txt = text;
+                string txt = sExplanationHowToDraw;
                 SolidBrush pincel = new SolidBrush(color);
                 FontStyle bold = FontStyle.Bold;
                 Font fonte = new Font("Verdana", 12, bold);
