@@ -57,9 +57,9 @@ namespace QuaraRia
             this.colorDialog1 = new System.Windows.Forms.ColorDialog();
             this.timerShowSelectRegion = new System.Windows.Forms.Timer(this.components);
             this.timerCommandRecordStartHidden = new System.Windows.Forms.Timer(this.components);
-            this.timerHideTipSucess = new System.Windows.Forms.Timer(this.components);
-            this.timerBringLoatingToolbarToFrontStep1 = new System.Windows.Forms.Timer(this.components);
-            this.timerBringLoatingToolbarToFrontStep2 = new System.Windows.Forms.Timer(this.components);
+            this.timerHideTipSuccess = new System.Windows.Forms.Timer(this.components);
+            this.timerBringFloatingToolbarToFrontStep1 = new System.Windows.Forms.Timer(this.components);
+            this.timerBringFloatingToolbarToFrontStep2 = new System.Windows.Forms.Timer(this.components);
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.toolStripButton3 = new System.Windows.Forms.ToolStripButton();
             this.btnRecord = new System.Windows.Forms.ToolStripButton();
@@ -406,20 +406,20 @@ namespace QuaraRia
             // 
             this.timerCommandRecordStartHidden.Tick += new System.EventHandler(this.timerCommandRecordStartHidden_Tick);
             // 
-            // timerHideTipSucess
+            // timerHideTipSuccess
             // 
-            this.timerHideTipSucess.Interval = 2000;
-            this.timerHideTipSucess.Tick += new System.EventHandler(this.timerHideTipSucess_Tick);
+            this.timerHideTipSuccess.Interval = 2000;
+            this.timerHideTipSuccess.Tick += new System.EventHandler(this.timerHideTipSuccess_Tick);
             // 
-            // timerBringLoatingToolbarToFrontStep1
+            // timerBringFloatingToolbarToFrontStep1
             // 
-            this.timerBringLoatingToolbarToFrontStep1.Interval = 1;
-            this.timerBringLoatingToolbarToFrontStep1.Tick += new System.EventHandler(this.timerBringLoatingToolbarToFrontStep1_Tick);
+            this.timerBringFloatingToolbarToFrontStep1.Interval = 1;
+            this.timerBringFloatingToolbarToFrontStep1.Tick += new System.EventHandler(this.timerBringFloatingToolbarToFrontStep1_Tick);
             // 
-            // timerBringLoatingToolbarToFrontStep2
+            // timerBringFloatingToolbarToFrontStep2
             // 
-            this.timerBringLoatingToolbarToFrontStep2.Interval = 1;
-            this.timerBringLoatingToolbarToFrontStep2.Tick += new System.EventHandler(this.timerBringLoatingToolbarToFrontStep2_Tick);
+            this.timerBringFloatingToolbarToFrontStep2.Interval = 1;
+            this.timerBringFloatingToolbarToFrontStep2.Tick += new System.EventHandler(this.timerBringFloatingToolbarToFrontStep2_Tick);
             // 
             // toolStrip1
             // 
@@ -806,7 +806,7 @@ namespace QuaraRia
         private System.Windows.Forms.Timer timerCommandRecordStartHidden;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
         private System.Windows.Forms.ToolStripLabel tipSuccess;
-        private System.Windows.Forms.Timer timerHideTipSucess;
+        private System.Windows.Forms.Timer timerHideTipSuccess;
         private System.Windows.Forms.ToolStripMenuItem typeOfCaptureToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem fullScreenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem followCursorToolStripMenuItem;
@@ -818,8 +818,8 @@ namespace QuaraRia
         private System.Windows.Forms.ToolStripMenuItem x600ToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator9;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator10;
-        private System.Windows.Forms.Timer timerBringLoatingToolbarToFrontStep1;
-        private System.Windows.Forms.Timer timerBringLoatingToolbarToFrontStep2;
+        private System.Windows.Forms.Timer timerBringFloatingToolbarToFrontStep1;
+        private System.Windows.Forms.Timer timerBringFloatingToolbarToFrontStep2;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator12;
         private System.Windows.Forms.ToolStripMenuItem bringToFrontToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem8;

@@ -948,9 +948,9 @@ namespace QuaraRia
                        = System.DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss-fff").ToString();
 
             TakePicture(Properties.Settings.Default.s_Pictures_Folder, timestamp);
-            // timerHideTipSucess hides the tip again after 2000 ms.
+            // timerHideTipSuccess hides the tip again after 2000 ms.
             tipSuccess.Visible = true;
-            timerHideTipSucess.Enabled = true;
+            timerHideTipSuccess.Enabled = true;
             if (Properties.Settings.Default.bOpenImagesFolderAfterPhotoCapture) {
                 Open_Pictures_Folder();
             }
@@ -1206,7 +1206,7 @@ namespace QuaraRia
                 btnPause.Enabled = false;
                 btnStop.Enabled = false;
                 tipSuccess.Visible = true;
-                timerHideTipSucess.Enabled = true;
+                timerHideTipSuccess.Enabled = true;
 
                 if (Properties.Settings.Default.bOpenVideosFolderAfterEndOfRecording)
                 {
@@ -1642,9 +1642,9 @@ namespace QuaraRia
             Record_Start_And_Hide_Hotkey();
         }
 
-        private void timerHideTipSucess_Tick(object sender, EventArgs e)
+        private void timerHideTipSuccess_Tick(object sender, EventArgs e)
         {
-            timerHideTipSucess.Enabled = false;
+            timerHideTipSuccess.Enabled = false;
             tipSuccess.Visible = false;
         }
 
@@ -1807,10 +1807,10 @@ namespace QuaraRia
         /// Step 1 expects the chosen form to exist, because the show timers set
         /// itypefloatingtoolbartobringtofront right after showing it.
         /// </summary>
-        private void timerBringLoatingToolbarToFrontStep1_Tick(object sender, EventArgs e)
+        private void timerBringFloatingToolbarToFrontStep1_Tick(object sender, EventArgs e)
         {
             //You have to desactivate it or it stays in a loop
-            timerBringLoatingToolbarToFrontStep1.Enabled = false;
+            timerBringFloatingToolbarToFrontStep1.Enabled = false;
 
             switch (itypefloatingtoolbartobringtofront)
             {
@@ -1832,12 +1832,12 @@ namespace QuaraRia
             }
 
             //Launch next step
-            timerBringLoatingToolbarToFrontStep2.Enabled = true;
+            timerBringFloatingToolbarToFrontStep2.Enabled = true;
         }
 
-        private void timerBringLoatingToolbarToFrontStep2_Tick(object sender, EventArgs e)
+        private void timerBringFloatingToolbarToFrontStep2_Tick(object sender, EventArgs e)
         {
-            timerBringLoatingToolbarToFrontStep2.Enabled = false;
+            timerBringFloatingToolbarToFrontStep2.Enabled = false;
 
             switch (itypefloatingtoolbartobringtofront)
             {
@@ -2004,7 +2004,7 @@ namespace QuaraRia
             frmSlideshowSecondsIntervalToolbar.Show(); //Comment in case it will not be modal
 
             itypefloatingtoolbartobringtofront = 0;
-            timerBringLoatingToolbarToFrontStep1.Enabled = true;
+            timerBringFloatingToolbarToFrontStep1.Enabled = true;
         }
 
         /// <summary>
@@ -2022,7 +2022,7 @@ namespace QuaraRia
             frmMovieToolbar.Show(); //Comment in case it will not be modal
 
             itypefloatingtoolbartobringtofront = 2;
-            timerBringLoatingToolbarToFrontStep1.Enabled = true;
+            timerBringFloatingToolbarToFrontStep1.Enabled = true;
 
 
 
@@ -2043,7 +2043,7 @@ namespace QuaraRia
             frmWebcamToolbar.Show(); //Comment in case it will not be modal
 
             itypefloatingtoolbartobringtofront = 3;
-            timerBringLoatingToolbarToFrontStep1.Enabled = true;
+            timerBringFloatingToolbarToFrontStep1.Enabled = true;
         }
 
         /// <summary>
@@ -2061,7 +2061,7 @@ namespace QuaraRia
             frmScreenCaptureFPSToolbar.Show(); //Comment in case it will not be modal
 
             itypefloatingtoolbartobringtofront = 1;
-            timerBringLoatingToolbarToFrontStep1.Enabled = true;
+            timerBringFloatingToolbarToFrontStep1.Enabled = true;
 
             
         }
