@@ -945,7 +945,7 @@ namespace QuaraRia
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
             string timestamp
-                       = System.DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss-fff").ToString();
+                       = System.DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss-fff");
 
             TakePicture(Properties.Settings.Default.s_Pictures_Folder, timestamp);
             // timerHideTipSuccess hides the tip again after 2000 ms.
@@ -1075,7 +1075,7 @@ namespace QuaraRia
             }
 
             string timestamp
-                       = System.DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss-fff").ToString();
+                       = System.DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss-fff");
 
             bool bret = RecordMP4(Properties.Settings.Default.bRecordAudio, Properties.Settings.Default.sRecordAudioDevice, i_resolution_W, i_resolution_H, Properties.Settings.Default.s_Videos_Folder, timestamp);
             
@@ -1118,7 +1118,7 @@ namespace QuaraRia
         {
             Properties.Settings.Default.l_Seconds_of_Recording++;
 
-            TimeSpan time = TimeSpan.FromSeconds((double)Properties.Settings.Default.l_Seconds_of_Recording);
+            TimeSpan time = TimeSpan.FromSeconds(Properties.Settings.Default.l_Seconds_of_Recording);
 
             string sText = string.Format("{0:D2}:{1:D2}:{2:D2}", time.Hours, time.Minutes, time.Seconds);
             toolStripTextBox1.Text = sText;
@@ -1519,7 +1519,7 @@ namespace QuaraRia
 
             if (bHiddenByButtonHide == false)
             {
-                if ((RecordingStatus)recorderStatus != RecordingStatus.pyIdle)
+                if (recorderStatus != RecordingStatus.pyIdle)
                 {
                     //Stopping recording as apps hides
                     Record_Stop();
@@ -1915,7 +1915,7 @@ namespace QuaraRia
             SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_STARTINGRECORDANDHIDE, 0);
 
             notifyIcon1.Visible = true;
-            if ((RecordingStatus)recorderStatus == RecordingStatus.pyIdle)
+            if (recorderStatus == RecordingStatus.pyIdle)
             {
                 notifyIcon1.Text = "QuaraRia";
             }
