@@ -704,7 +704,6 @@ namespace QuaraRia
             string value;
 
             path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lang.ini");
-            IniFile iniFile = new IniFile(path);
 
             value = READ_VALUE(sIDlang, "IDD_CHROMACAM_DIALOG_IDC_STATICTAB01", path, "-1");
             sscreen = value;
@@ -833,8 +832,7 @@ namespace QuaraRia
         {
             SetLang();
 
-            string stitle = Properties.Settings.Default.AppTitleBar;
-            Text = stitle;
+            Text = Properties.Settings.Default.AppTitleBar;
 
             // Button states follow the restored recording state. A toolbar reopened during a
             // recording restarts the elapsed-time display.
@@ -1052,18 +1050,15 @@ namespace QuaraRia
         /// </summary>
         public  bool Record_Start()
         {
-            bool bresult = false;
             if (recorderStatus == RecordingStatus.pyPaused)
 		{
 		    Record_Resume();
-                    bresult = true;
-		    return bresult;
+		    return true;
 		}
 
 		if (recorderStatus != RecordingStatus.pyIdle)
 		{
-                    bresult = false;
-		    return bresult;
+		    return false;
 		}
 
             //If it is recording with scheduler, close it
@@ -1472,7 +1467,7 @@ namespace QuaraRia
             //A parte la pongo fija a 255 porque no la uso ya que no hay transparencia
             Color resultColor;
             int index1, index2;
-            string sred, sgreen, sblue, ssummary;
+            string sred, sgreen, sblue;
             index1 = scolor.IndexOf("R=");
             index2 = scolor.IndexOf(",", index1);
             sred = scolor.Substring(index1 + 2, index2 - (index1 + 2));
@@ -1485,7 +1480,6 @@ namespace QuaraRia
             index2 = scolor.IndexOf("]", index1);
             sblue = scolor.Substring(index1 + 2, index2 - (index1 + 2));
 
-            ssummary = sred + " " + sgreen + " " + sblue;
             
             //create color
             int red, green, blue;
