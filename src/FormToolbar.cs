@@ -385,32 +385,32 @@ namespace QuaraRia
         /// </summary>
         private void popupmenuSources_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
-            bool bvalue=false;
-            int ivalue;
+            bool bSwitchOn=false;
+            int iSwitchOn;
 
             if (e.ClickedItem.Text == sscreen)
             {
                 // The yellow background is the only record of whether a source is on. A source
                 // that is not yellow is being switched on, so the colours must stay in step with
                 // the settings that Update_Menu_Video_Sources reads.
-                bvalue = (popupmenuSources.Items[0].BackColor != Color.Yellow);
-                if (bvalue) {
-                    ivalue = 1;
+                bSwitchOn = (popupmenuSources.Items[0].BackColor != Color.Yellow);
+                if (bSwitchOn) {
+                    iSwitchOn = 1;
                 } else
                 {
-                    ivalue = 0;
+                    iSwitchOn = 0;
                 }
                 
 
                 // SendMessage blocks until the main window has handled the command, so the main UI
                 // changes its source before this menu is updated. lParam is 1 to switch the source
                 // on and 0 to switch it off.
-                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_SCREEN_STATUS_CHANGE, ivalue);
+                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_SCREEN_STATUS_CHANGE, iSwitchOn);
 
                 //---- where it goes on V menu
-                toolStripMenuItem9.Enabled = bvalue;
+                toolStripMenuItem9.Enabled = bSwitchOn;
 
-                if (bvalue)
+                if (bSwitchOn)
                 {
                     popupmenuSources.Items[0].BackColor = Color.Yellow;
 
@@ -443,21 +443,21 @@ namespace QuaraRia
 
             else if (e.ClickedItem.Text == "Webcam")
             {
-                bvalue = (popupmenuSources.Items[1].BackColor != Color.Yellow);
-                if (bvalue)
+                bSwitchOn = (popupmenuSources.Items[1].BackColor != Color.Yellow);
+                if (bSwitchOn)
                 {
-                    ivalue = 1;
+                    iSwitchOn = 1;
                 }
                 else
                 {
-                    ivalue = 0;
+                    iSwitchOn = 0;
                 }
-                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_WEBCAM_STATUS_CHANGE, ivalue);
+                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_WEBCAM_STATUS_CHANGE, iSwitchOn);
                 
                 //---- where it goes on V menu
-                toolStripMenuItem8.Enabled = bvalue;
+                toolStripMenuItem8.Enabled = bSwitchOn;
 
-                if (bvalue)
+                if (bSwitchOn)
                 {
                     popupmenuSources.Items[1].BackColor = Color.Yellow;
                     toolStripButton11.Visible = true;
@@ -477,21 +477,21 @@ namespace QuaraRia
             }
             else if (e.ClickedItem.Text == smovie)
             {
-                bvalue  = (popupmenuSources.Items[2].BackColor != Color.Yellow);
-                if (bvalue)
+                bSwitchOn  = (popupmenuSources.Items[2].BackColor != Color.Yellow);
+                if (bSwitchOn)
                 {
-                    ivalue = 1;
+                    iSwitchOn = 1;
                 }
                 else
                 {
-                    ivalue = 0;
+                    iSwitchOn = 0;
                 }
-                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_MOVIE_STATUS_CHANGE, ivalue);
+                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_MOVIE_STATUS_CHANGE, iSwitchOn);
                 
                 //---- where it goes on V menu
-                toolStripMenuItem10.Enabled = bvalue;
+                toolStripMenuItem10.Enabled = bSwitchOn;
 
-                if (bvalue)
+                if (bSwitchOn)
                 {
                     popupmenuSources.Items[2].BackColor = Color.Yellow;
 
@@ -517,21 +517,21 @@ namespace QuaraRia
             }
             else if (e.ClickedItem.Text == sslideshow)
             {
-                bvalue = (popupmenuSources.Items[3].BackColor  != Color.Yellow);
-                if (bvalue)
+                bSwitchOn = (popupmenuSources.Items[3].BackColor  != Color.Yellow);
+                if (bSwitchOn)
                 {
-                    ivalue = 1;
+                    iSwitchOn = 1;
                 }
                 else
                 {
-                    ivalue = 0;
+                    iSwitchOn = 0;
                 }
-                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_SLIDESHOW_STATUS_CHANGE, ivalue);
+                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_SLIDESHOW_STATUS_CHANGE, iSwitchOn);
                 
                 //---- where it goes on V menu
-                toolStripMenuItem14.Enabled = bvalue;
+                toolStripMenuItem14.Enabled = bSwitchOn;
                 
-                if (bvalue)
+                if (bSwitchOn)
                 {
                     popupmenuSources.Items[3].BackColor = Color.Yellow;
 
@@ -558,21 +558,21 @@ namespace QuaraRia
             }
             else if (e.ClickedItem.Text == scolor)
             {
-                bvalue = (popupmenuSources.Items[4].BackColor != Color.Yellow);
-                if (bvalue)
+                bSwitchOn = (popupmenuSources.Items[4].BackColor != Color.Yellow);
+                if (bSwitchOn)
                 {
-                    ivalue = 1;
+                    iSwitchOn = 1;
                 }
                 else
                 {
-                    ivalue = 0;
+                    iSwitchOn = 0;
                 }
-                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_COLOR_STATUS_CHANGE, ivalue);
+                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_COLOR_STATUS_CHANGE, iSwitchOn);
                 
                 //---- where it goes on V menu
-                toolStripMenuItem15.Enabled = bvalue;
+                toolStripMenuItem15.Enabled = bSwitchOn;
                 
-                if (bvalue)
+                if (bSwitchOn)
                 {
                     popupmenuSources.Items[4].BackColor = Color.Yellow;
 
@@ -594,21 +594,21 @@ namespace QuaraRia
             }
             else if (e.ClickedItem.Text == soverlays)
             {
-                bvalue = (popupmenuSources.Items[5].BackColor != Color.Yellow);
-                if (bvalue)
+                bSwitchOn = (popupmenuSources.Items[5].BackColor != Color.Yellow);
+                if (bSwitchOn)
                 {
-                    ivalue = 1;
+                    iSwitchOn = 1;
                 }
                 else
                 {
-                    ivalue = 0;
+                    iSwitchOn = 0;
                 }
-                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_OVERLAYS_STATUS_CHANGE, ivalue);
+                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_OVERLAYS_STATUS_CHANGE, iSwitchOn);
                 
                 //---- where it goes on V menu
-                toolStripMenuItem16.Enabled = bvalue;
+                toolStripMenuItem16.Enabled = bSwitchOn;
 
-                if (bvalue)
+                if (bSwitchOn)
                 {
                     popupmenuSources.Items[5].BackColor = Color.Yellow;
                 }
@@ -620,21 +620,21 @@ namespace QuaraRia
             }
             else if (e.ClickedItem.Text == sdrawing)
             {
-                bvalue = (popupmenuSources.Items[6].BackColor != Color.Yellow);
-                if (bvalue)
+                bSwitchOn = (popupmenuSources.Items[6].BackColor != Color.Yellow);
+                if (bSwitchOn)
                 {
-                    ivalue = 1;
+                    iSwitchOn = 1;
                 }
                 else
                 {
-                    ivalue = 0;
+                    iSwitchOn = 0;
                 }
-                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_DRAW_STATUS_CHANGE, ivalue);
+                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_DRAW_STATUS_CHANGE, iSwitchOn);
                 
                 //---- where it goes on V menu
-                toolStripMenuItem17.Enabled = bvalue;
+                toolStripMenuItem17.Enabled = bSwitchOn;
 
-                if (bvalue)
+                if (bSwitchOn)
                 {
                     popupmenuSources.Items[6].BackColor = Color.Yellow;
                 }
@@ -875,9 +875,9 @@ namespace QuaraRia
 
             // color_BG holds the Color.ToString() text written by timerShowColorDialog_Tick;
             // ColorFromString parses it back.
-            Color foreColor = ColorFromString(Properties.Settings.Default.color_BG);
+            Color bgColor = ColorFromString(Properties.Settings.Default.color_BG);
 
-            toolStripButton12.BackColor = foreColor;
+            toolStripButton12.BackColor = bgColor;
             Update_Menu_Type_Of_Screen_Capture();
             Update_Menu_Follow_Cursor_Size();
         }
@@ -2068,21 +2068,21 @@ namespace QuaraRia
         {
             timerShowColorDialog.Enabled = false;
 
-            Color foreColor = ColorFromString(Properties.Settings.Default.color_BG);
+            Color bgColor = ColorFromString(Properties.Settings.Default.color_BG);
 
-            colorDialog1.Color = foreColor;
+            colorDialog1.Color = bgColor;
 
             if (colorDialog1.ShowDialog() == DialogResult.OK)
             {
 
                 // Rebuilding from R, G and B gives a colour with no name, so ToString() always
                 // writes the R=, G=, B= form that ColorFromString expects.
-                Color somecolor = Color.FromArgb(colorDialog1.Color.R, colorDialog1.Color.G, colorDialog1.Color.B);
-                Properties.Settings.Default.color_BG = somecolor.ToString();
+                Color chosenColor = Color.FromArgb(colorDialog1.Color.R, colorDialog1.Color.G, colorDialog1.Color.B);
+                Properties.Settings.Default.color_BG = chosenColor.ToString();
                     Properties.Settings.Default.Save();
 
                     //ESTA ES LA QUE BRILLA
-                    toolStripButton12.BackColor = somecolor;
+                    toolStripButton12.BackColor = chosenColor;
                 }
             // Cleared whether the dialog was accepted or cancelled.
             Properties.Settings.Default.bShowingModalDialog = false; //Comment in case it will not be modal
