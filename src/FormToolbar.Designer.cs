@@ -370,7 +370,7 @@ namespace QuaraRia
             this.toolStripMenuItem11,
             this.toolStripMenuItem12,
             this.toolStripMenuItem13});
-            this.popupmenufollowcursorrectanglesize.Name = "popupmenuScreenCaptureMode";
+            this.popupmenufollowcursorrectanglesize.Name = "popupmenufollowcursorrectanglesize";
             this.popupmenufollowcursorrectanglesize.Size = new System.Drawing.Size(132, 70);
             this.popupmenufollowcursorrectanglesize.ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.popupmenufollowcursorrectanglesize_ItemClicked);
             // 
