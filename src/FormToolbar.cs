@@ -385,32 +385,32 @@ namespace QuaraRia
         /// </summary>
         private void popupmenuSources_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
-            bool bvalue=false;
-            int ivalue;
+            bool bSwitchOn=false;
+            int iSwitchOn;
 
             if (e.ClickedItem.Text == sscreen)
             {
                 // The yellow background is the only record of whether a source is on. A source
                 // that is not yellow is being switched on, so the colours must stay in step with
                 // the settings that Update_Menu_Video_Sources reads.
-                bvalue = (popupmenuSources.Items[0].BackColor != Color.Yellow);
-                if (bvalue) {
-                    ivalue = 1;
+                bSwitchOn = (popupmenuSources.Items[0].BackColor != Color.Yellow);
+                if (bSwitchOn) {
+                    iSwitchOn = 1;
                 } else
                 {
-                    ivalue = 0;
+                    iSwitchOn = 0;
                 }
                 
 
                 // SendMessage blocks until the main window has handled the command, so the main UI
                 // changes its source before this menu is updated. lParam is 1 to switch the source
                 // on and 0 to switch it off.
-                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_SCREEN_STATUS_CHANGE, ivalue);
+                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_SCREEN_STATUS_CHANGE, iSwitchOn);
 
                 //---- where it goes on V menu
-                toolStripMenuItem9.Enabled = bvalue;
+                toolStripMenuItem9.Enabled = bSwitchOn;
 
-                if (bvalue)
+                if (bSwitchOn)
                 {
                     popupmenuSources.Items[0].BackColor = Color.Yellow;
 
@@ -443,21 +443,21 @@ namespace QuaraRia
 
             else if (e.ClickedItem.Text == "Webcam")
             {
-                bvalue = (popupmenuSources.Items[1].BackColor != Color.Yellow);
-                if (bvalue)
+                bSwitchOn = (popupmenuSources.Items[1].BackColor != Color.Yellow);
+                if (bSwitchOn)
                 {
-                    ivalue = 1;
+                    iSwitchOn = 1;
                 }
                 else
                 {
-                    ivalue = 0;
+                    iSwitchOn = 0;
                 }
-                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_WEBCAM_STATUS_CHANGE, ivalue);
+                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_WEBCAM_STATUS_CHANGE, iSwitchOn);
                 
                 //---- where it goes on V menu
-                toolStripMenuItem8.Enabled = bvalue;
+                toolStripMenuItem8.Enabled = bSwitchOn;
 
-                if (bvalue)
+                if (bSwitchOn)
                 {
                     popupmenuSources.Items[1].BackColor = Color.Yellow;
                     toolStripButton11.Visible = true;
@@ -477,21 +477,21 @@ namespace QuaraRia
             }
             else if (e.ClickedItem.Text == smovie)
             {
-                bvalue  = (popupmenuSources.Items[2].BackColor != Color.Yellow);
-                if (bvalue)
+                bSwitchOn  = (popupmenuSources.Items[2].BackColor != Color.Yellow);
+                if (bSwitchOn)
                 {
-                    ivalue = 1;
+                    iSwitchOn = 1;
                 }
                 else
                 {
-                    ivalue = 0;
+                    iSwitchOn = 0;
                 }
-                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_MOVIE_STATUS_CHANGE, ivalue);
+                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_MOVIE_STATUS_CHANGE, iSwitchOn);
                 
                 //---- where it goes on V menu
-                toolStripMenuItem10.Enabled = bvalue;
+                toolStripMenuItem10.Enabled = bSwitchOn;
 
-                if (bvalue)
+                if (bSwitchOn)
                 {
                     popupmenuSources.Items[2].BackColor = Color.Yellow;
 
@@ -517,21 +517,21 @@ namespace QuaraRia
             }
             else if (e.ClickedItem.Text == sslideshow)
             {
-                bvalue = (popupmenuSources.Items[3].BackColor  != Color.Yellow);
-                if (bvalue)
+                bSwitchOn = (popupmenuSources.Items[3].BackColor  != Color.Yellow);
+                if (bSwitchOn)
                 {
-                    ivalue = 1;
+                    iSwitchOn = 1;
                 }
                 else
                 {
-                    ivalue = 0;
+                    iSwitchOn = 0;
                 }
-                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_SLIDESHOW_STATUS_CHANGE, ivalue);
+                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_SLIDESHOW_STATUS_CHANGE, iSwitchOn);
                 
                 //---- where it goes on V menu
-                toolStripMenuItem14.Enabled = bvalue;
+                toolStripMenuItem14.Enabled = bSwitchOn;
                 
-                if (bvalue)
+                if (bSwitchOn)
                 {
                     popupmenuSources.Items[3].BackColor = Color.Yellow;
 
@@ -558,21 +558,21 @@ namespace QuaraRia
             }
             else if (e.ClickedItem.Text == scolor)
             {
-                bvalue = (popupmenuSources.Items[4].BackColor != Color.Yellow);
-                if (bvalue)
+                bSwitchOn = (popupmenuSources.Items[4].BackColor != Color.Yellow);
+                if (bSwitchOn)
                 {
-                    ivalue = 1;
+                    iSwitchOn = 1;
                 }
                 else
                 {
-                    ivalue = 0;
+                    iSwitchOn = 0;
                 }
-                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_COLOR_STATUS_CHANGE, ivalue);
+                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_COLOR_STATUS_CHANGE, iSwitchOn);
                 
                 //---- where it goes on V menu
-                toolStripMenuItem15.Enabled = bvalue;
+                toolStripMenuItem15.Enabled = bSwitchOn;
                 
-                if (bvalue)
+                if (bSwitchOn)
                 {
                     popupmenuSources.Items[4].BackColor = Color.Yellow;
 
@@ -594,21 +594,21 @@ namespace QuaraRia
             }
             else if (e.ClickedItem.Text == soverlays)
             {
-                bvalue = (popupmenuSources.Items[5].BackColor != Color.Yellow);
-                if (bvalue)
+                bSwitchOn = (popupmenuSources.Items[5].BackColor != Color.Yellow);
+                if (bSwitchOn)
                 {
-                    ivalue = 1;
+                    iSwitchOn = 1;
                 }
                 else
                 {
-                    ivalue = 0;
+                    iSwitchOn = 0;
                 }
-                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_OVERLAYS_STATUS_CHANGE, ivalue);
+                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_OVERLAYS_STATUS_CHANGE, iSwitchOn);
                 
                 //---- where it goes on V menu
-                toolStripMenuItem16.Enabled = bvalue;
+                toolStripMenuItem16.Enabled = bSwitchOn;
 
-                if (bvalue)
+                if (bSwitchOn)
                 {
                     popupmenuSources.Items[5].BackColor = Color.Yellow;
                 }
@@ -620,21 +620,21 @@ namespace QuaraRia
             }
             else if (e.ClickedItem.Text == sdrawing)
             {
-                bvalue = (popupmenuSources.Items[6].BackColor != Color.Yellow);
-                if (bvalue)
+                bSwitchOn = (popupmenuSources.Items[6].BackColor != Color.Yellow);
+                if (bSwitchOn)
                 {
-                    ivalue = 1;
+                    iSwitchOn = 1;
                 }
                 else
                 {
-                    ivalue = 0;
+                    iSwitchOn = 0;
                 }
-                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_DRAW_STATUS_CHANGE, ivalue);
+                SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_TOOLBAR_DRAW_STATUS_CHANGE, iSwitchOn);
                 
                 //---- where it goes on V menu
-                toolStripMenuItem17.Enabled = bvalue;
+                toolStripMenuItem17.Enabled = bSwitchOn;
 
-                if (bvalue)
+                if (bSwitchOn)
                 {
                     popupmenuSources.Items[6].BackColor = Color.Yellow;
                 }
@@ -704,7 +704,6 @@ namespace QuaraRia
             string value;
 
             path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lang.ini");
-            IniFile iniFile = new IniFile(path);
 
             value = READ_VALUE(sIDlang, "IDD_CHROMACAM_DIALOG_IDC_STATICTAB01", path, "-1");
             sscreen = value;
@@ -833,8 +832,7 @@ namespace QuaraRia
         {
             SetLang();
 
-            string stitle = Properties.Settings.Default.AppTitleBar;
-            Text = stitle;
+            Text = Properties.Settings.Default.AppTitleBar;
 
             // Button states follow the restored recording state. A toolbar reopened during a
             // recording restarts the elapsed-time display.
@@ -877,9 +875,9 @@ namespace QuaraRia
 
             // color_BG holds the Color.ToString() text written by timerShowColorDialog_Tick;
             // ColorFromString parses it back.
-            Color foreColor = ColorFromString(Properties.Settings.Default.color_BG);
+            Color bgColor = ColorFromString(Properties.Settings.Default.color_BG);
 
-            toolStripButton12.BackColor = foreColor;
+            toolStripButton12.BackColor = bgColor;
             Update_Menu_Type_Of_Screen_Capture();
             Update_Menu_Follow_Cursor_Size();
         }
@@ -945,12 +943,12 @@ namespace QuaraRia
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
             string timestamp
-                       = System.DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss-fff").ToString();
+                       = System.DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss-fff");
 
             TakePicture(Properties.Settings.Default.s_Pictures_Folder, timestamp);
-            // timerHideTipSucess hides the tip again after 2000 ms.
+            // timerHideTipSuccess hides the tip again after 2000 ms.
             tipSuccess.Visible = true;
-            timerHideTipSucess.Enabled = true;
+            timerHideTipSuccess.Enabled = true;
             if (Properties.Settings.Default.bOpenImagesFolderAfterPhotoCapture) {
                 Open_Pictures_Folder();
             }
@@ -1052,18 +1050,15 @@ namespace QuaraRia
         /// </summary>
         public  bool Record_Start()
         {
-            bool bresult = false;
             if (recorderStatus == RecordingStatus.pyPaused)
 		{
 		    Record_Resume();
-                    bresult = true;
-		    return bresult;
+		    return true;
 		}
 
 		if (recorderStatus != RecordingStatus.pyIdle)
 		{
-                    bresult = false;
-		    return bresult;
+		    return false;
 		}
 
             //If it is recording with scheduler, close it
@@ -1075,7 +1070,7 @@ namespace QuaraRia
             }
 
             string timestamp
-                       = System.DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss-fff").ToString();
+                       = System.DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss-fff");
 
             bool bret = RecordMP4(Properties.Settings.Default.bRecordAudio, Properties.Settings.Default.sRecordAudioDevice, i_resolution_W, i_resolution_H, Properties.Settings.Default.s_Videos_Folder, timestamp);
             
@@ -1118,7 +1113,7 @@ namespace QuaraRia
         {
             Properties.Settings.Default.l_Seconds_of_Recording++;
 
-            TimeSpan time = TimeSpan.FromSeconds((double)Properties.Settings.Default.l_Seconds_of_Recording);
+            TimeSpan time = TimeSpan.FromSeconds(Properties.Settings.Default.l_Seconds_of_Recording);
 
             string sText = string.Format("{0:D2}:{1:D2}:{2:D2}", time.Hours, time.Minutes, time.Seconds);
             toolStripTextBox1.Text = sText;
@@ -1206,7 +1201,7 @@ namespace QuaraRia
                 btnPause.Enabled = false;
                 btnStop.Enabled = false;
                 tipSuccess.Visible = true;
-                timerHideTipSucess.Enabled = true;
+                timerHideTipSuccess.Enabled = true;
 
                 if (Properties.Settings.Default.bOpenVideosFolderAfterEndOfRecording)
                 {
@@ -1472,7 +1467,7 @@ namespace QuaraRia
             //A parte la pongo fija a 255 porque no la uso ya que no hay transparencia
             Color resultColor;
             int index1, index2;
-            string sred, sgreen, sblue, ssummary;
+            string sred, sgreen, sblue;
             index1 = scolor.IndexOf("R=");
             index2 = scolor.IndexOf(",", index1);
             sred = scolor.Substring(index1 + 2, index2 - (index1 + 2));
@@ -1485,7 +1480,6 @@ namespace QuaraRia
             index2 = scolor.IndexOf("]", index1);
             sblue = scolor.Substring(index1 + 2, index2 - (index1 + 2));
 
-            ssummary = sred + " " + sgreen + " " + sblue;
             
             //create color
             int red, green, blue;
@@ -1519,7 +1513,7 @@ namespace QuaraRia
 
             if (bHiddenByButtonHide == false)
             {
-                if ((RecordingStatus)recorderStatus != RecordingStatus.pyIdle)
+                if (recorderStatus != RecordingStatus.pyIdle)
                 {
                     //Stopping recording as apps hides
                     Record_Stop();
@@ -1642,9 +1636,9 @@ namespace QuaraRia
             Record_Start_And_Hide_Hotkey();
         }
 
-        private void timerHideTipSucess_Tick(object sender, EventArgs e)
+        private void timerHideTipSuccess_Tick(object sender, EventArgs e)
         {
-            timerHideTipSucess.Enabled = false;
+            timerHideTipSuccess.Enabled = false;
             tipSuccess.Visible = false;
         }
 
@@ -1807,10 +1801,10 @@ namespace QuaraRia
         /// Step 1 expects the chosen form to exist, because the show timers set
         /// itypefloatingtoolbartobringtofront right after showing it.
         /// </summary>
-        private void timerBringLoatingToolbarToFrontStep1_Tick(object sender, EventArgs e)
+        private void timerBringFloatingToolbarToFrontStep1_Tick(object sender, EventArgs e)
         {
             //You have to desactivate it or it stays in a loop
-            timerBringLoatingToolbarToFrontStep1.Enabled = false;
+            timerBringFloatingToolbarToFrontStep1.Enabled = false;
 
             switch (itypefloatingtoolbartobringtofront)
             {
@@ -1832,12 +1826,12 @@ namespace QuaraRia
             }
 
             //Launch next step
-            timerBringLoatingToolbarToFrontStep2.Enabled = true;
+            timerBringFloatingToolbarToFrontStep2.Enabled = true;
         }
 
-        private void timerBringLoatingToolbarToFrontStep2_Tick(object sender, EventArgs e)
+        private void timerBringFloatingToolbarToFrontStep2_Tick(object sender, EventArgs e)
         {
-            timerBringLoatingToolbarToFrontStep2.Enabled = false;
+            timerBringFloatingToolbarToFrontStep2.Enabled = false;
 
             switch (itypefloatingtoolbartobringtofront)
             {
@@ -1915,7 +1909,7 @@ namespace QuaraRia
             SendMessage(new System.IntPtr(hWndMainUI), WM_COMMAND, WM_COMMAND_STARTINGRECORDANDHIDE, 0);
 
             notifyIcon1.Visible = true;
-            if ((RecordingStatus)recorderStatus == RecordingStatus.pyIdle)
+            if (recorderStatus == RecordingStatus.pyIdle)
             {
                 notifyIcon1.Text = "QuaraRia";
             }
@@ -2004,7 +1998,7 @@ namespace QuaraRia
             frmSlideshowSecondsIntervalToolbar.Show(); //Comment in case it will not be modal
 
             itypefloatingtoolbartobringtofront = 0;
-            timerBringLoatingToolbarToFrontStep1.Enabled = true;
+            timerBringFloatingToolbarToFrontStep1.Enabled = true;
         }
 
         /// <summary>
@@ -2022,7 +2016,7 @@ namespace QuaraRia
             frmMovieToolbar.Show(); //Comment in case it will not be modal
 
             itypefloatingtoolbartobringtofront = 2;
-            timerBringLoatingToolbarToFrontStep1.Enabled = true;
+            timerBringFloatingToolbarToFrontStep1.Enabled = true;
 
 
 
@@ -2043,7 +2037,7 @@ namespace QuaraRia
             frmWebcamToolbar.Show(); //Comment in case it will not be modal
 
             itypefloatingtoolbartobringtofront = 3;
-            timerBringLoatingToolbarToFrontStep1.Enabled = true;
+            timerBringFloatingToolbarToFrontStep1.Enabled = true;
         }
 
         /// <summary>
@@ -2061,7 +2055,7 @@ namespace QuaraRia
             frmScreenCaptureFPSToolbar.Show(); //Comment in case it will not be modal
 
             itypefloatingtoolbartobringtofront = 1;
-            timerBringLoatingToolbarToFrontStep1.Enabled = true;
+            timerBringFloatingToolbarToFrontStep1.Enabled = true;
 
             
         }
@@ -2074,21 +2068,21 @@ namespace QuaraRia
         {
             timerShowColorDialog.Enabled = false;
 
-            Color foreColor = ColorFromString(Properties.Settings.Default.color_BG);
+            Color bgColor = ColorFromString(Properties.Settings.Default.color_BG);
 
-            colorDialog1.Color = foreColor;
+            colorDialog1.Color = bgColor;
 
             if (colorDialog1.ShowDialog() == DialogResult.OK)
             {
 
                 // Rebuilding from R, G and B gives a colour with no name, so ToString() always
                 // writes the R=, G=, B= form that ColorFromString expects.
-                Color somecolor = Color.FromArgb(colorDialog1.Color.R, colorDialog1.Color.G, colorDialog1.Color.B);
-                Properties.Settings.Default.color_BG = somecolor.ToString();
+                Color chosenColor = Color.FromArgb(colorDialog1.Color.R, colorDialog1.Color.G, colorDialog1.Color.B);
+                Properties.Settings.Default.color_BG = chosenColor.ToString();
                     Properties.Settings.Default.Save();
 
                     //ESTA ES LA QUE BRILLA
-                    toolStripButton12.BackColor = somecolor;
+                    toolStripButton12.BackColor = chosenColor;
                 }
             // Cleared whether the dialog was accepted or cancelled.
             Properties.Settings.Default.bShowingModalDialog = false; //Comment in case it will not be modal
