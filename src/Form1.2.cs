@@ -37,8 +37,7 @@ namespace QuaraRia
 
             Fill_Array_QuaraRia_Resolutions(); 
 
-            bool flag = !InitializeDriver();
-            if (flag)
+            if (!InitializeDriver())
             {
                 MessageBox.Show(serrorFailedOpenDriver);
                 timerFailedToOpenDriver.Enabled = true;
@@ -133,17 +132,17 @@ namespace QuaraRia
 				comboBoxHotkeyRecordAndHide.Items.Add(item);
 				comboBoxHotkeyTakePicture.Items.Add(item);
 			}
-			int num = QuaraRia.Properties.Settings.Default.HotkeyRecord[0];
-			int num2 = QuaraRia.Properties.Settings.Default.HotkeyPause[0];
-			int num3 = QuaraRia.Properties.Settings.Default.HotkeyStop[0];
-			int num4 = QuaraRia.Properties.Settings.Default.HotkeyRecordAndHide[0];
-			int num5 = QuaraRia.Properties.Settings.Default.HotkeyTakePicture[0];
+			int iHotkeyRecord = QuaraRia.Properties.Settings.Default.HotkeyRecord[0];
+			int iHotkeyPause = QuaraRia.Properties.Settings.Default.HotkeyPause[0];
+			int iHotkeyStop = QuaraRia.Properties.Settings.Default.HotkeyStop[0];
+			int iHotkeyRecordAndHide = QuaraRia.Properties.Settings.Default.HotkeyRecordAndHide[0];
+			int iHotkeyTakePicture = QuaraRia.Properties.Settings.Default.HotkeyTakePicture[0];
 			
-            comboBoxHotkeyRecord.SelectedIndex = num - 65;
-			comboBoxHotkeyPause.SelectedIndex = num2 - 65;
-			comboBoxHotkeyStop.SelectedIndex = num3 - 65;
-			comboBoxHotkeyRecordAndHide.SelectedIndex = num4 - 65;
-			comboBoxHotkeyTakePicture.SelectedIndex = num5 - 65;
+            comboBoxHotkeyRecord.SelectedIndex = iHotkeyRecord - 65;
+			comboBoxHotkeyPause.SelectedIndex = iHotkeyPause - 65;
+			comboBoxHotkeyStop.SelectedIndex = iHotkeyStop - 65;
+			comboBoxHotkeyRecordAndHide.SelectedIndex = iHotkeyRecordAndHide - 65;
+			comboBoxHotkeyTakePicture.SelectedIndex = iHotkeyTakePicture - 65;
 			this.checkBoxOpenVideosFolderAfterRecording.Checked = QuaraRia.Properties.Settings.Default.bOpenVideosFolderAfterEndOfRecording;
 			this.checkBoxOpenFolderImagesAfterImageIsCaptured.Checked = QuaraRia.Properties.Settings.Default.bOpenImagesFolderAfterPhotoCapture;
 

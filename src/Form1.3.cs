@@ -21,30 +21,30 @@ namespace QuaraRia
             // back as "name;name;" and any text after the last ';' is ignored.
             StringBuilder Buffer = new StringBuilder(0xfa0);
             Get_List_Of_Video_Devices(Buffer, Buffer.Capacity);
-            string str = Buffer.ToString();
-            if (str.Length > 0)
+            string sDevices = Buffer.ToString();
+            if (sDevices.Length > 0)
             {
-                string str2;
+                string sDevice;
                 int startIndex = 0;
-                int num2 = 0;
-                int num3 = 0;
-                int num4 = 0;
-                while (num2 >= 0)
+                int iSemicolon = 0;
+                int iDevicesListed = 0;
+                int iDevicesAdded = 0;
+                while (iSemicolon >= 0)
                 {
-                    num2 = str.IndexOf(";", startIndex);
-                    if (num2 == -1)
+                    iSemicolon = sDevices.IndexOf(";", startIndex);
+                    if (iSemicolon == -1)
                     {
                         break;
                     }
-                    num3++;
-                    str2 = str.Substring(startIndex, num2 - startIndex);
+                    iDevicesListed++;
+                    sDevice = sDevices.Substring(startIndex, iSemicolon - startIndex);
                     // The device with this exact name is never added to the source list.
-                    if (str2 != "QuaraRia Video Camera")
+                    if (sDevice != "QuaraRia Video Camera")
                     {
-                        this.comboBoxVideoSource.Items.Add(str2);
-                        num4++;
+                        this.comboBoxVideoSource.Items.Add(sDevice);
+                        iDevicesAdded++;
                     }
-                    startIndex = num2 + 1;
+                    startIndex = iSemicolon + 1;
                 }
                 // Setting SelectedIndex raises comboBoxVideoSource_SelectedIndexChanged, which
                 // refills the resolution list before rendering.
@@ -65,29 +65,29 @@ namespace QuaraRia
         {
             StringBuilder Buffer = new StringBuilder(0xfa0);
             Get_List_Of_Video_Devices(Buffer, Buffer.Capacity);
-            string str = Buffer.ToString();
-            if (str.Length > 0)
+            string sDevices = Buffer.ToString();
+            if (sDevices.Length > 0)
             {
-                string str2;
+                string sDevice;
                 int startIndex = 0;
-                int num2 = 0;
-                int num3 = 0;
-                int num4 = 0;
-                while (num2 >= 0)
+                int iSemicolon = 0;
+                int iDevicesListed = 0;
+                int iDevicesAdded = 0;
+                while (iSemicolon >= 0)
                 {
-                    num2 = str.IndexOf(";", startIndex);
-                    if (num2 == -1)
+                    iSemicolon = sDevices.IndexOf(";", startIndex);
+                    if (iSemicolon == -1)
                     {
                         break;
                     }
-                    num3++;
-                    str2 = str.Substring(startIndex, num2 - startIndex);
-                    if (str2 != "QuaraRia Video Camera")
+                    iDevicesListed++;
+                    sDevice = sDevices.Substring(startIndex, iSemicolon - startIndex);
+                    if (sDevice != "QuaraRia Video Camera")
                     {
-                        this.comboBoxVideoSource.Items.Add(str2);
-                        num4++;
+                        this.comboBoxVideoSource.Items.Add(sDevice);
+                        iDevicesAdded++;
                     }
-                    startIndex = num2 + 1;
+                    startIndex = iSemicolon + 1;
                 }
             }
         }
@@ -97,24 +97,24 @@ namespace QuaraRia
         {
             StringBuilder Buffer = new StringBuilder(0xfa0);
             Get_List_Of_Audio_Devices(Buffer, Buffer.Capacity);
-            string str = Buffer.ToString();
-            if (str.Length > 0)
+            string sDevices = Buffer.ToString();
+            if (sDevices.Length > 0)
             {
                 string item;
                 int startIndex = 0;
-                int num2 = 0;
-                int num3 = 0;
-                while (num2 >= 0)
+                int iSemicolon = 0;
+                int iDevicesListed = 0;
+                while (iSemicolon >= 0)
                 {
-                    num2 = str.IndexOf(";", startIndex);
-                    if (num2 == -1)
+                    iSemicolon = sDevices.IndexOf(";", startIndex);
+                    if (iSemicolon == -1)
                     {
                         break;
                     }
-                    num3++;
-                    item = str.Substring(startIndex, num2 - startIndex);
+                    iDevicesListed++;
+                    item = sDevices.Substring(startIndex, iSemicolon - startIndex);
                     this.comboBoxAudioDevice.Items.Add(item);
-                    startIndex = num2 + 1;
+                    startIndex = iSemicolon + 1;
                 }
                 // Needs at least one ';'-terminated name in the buffer, otherwise index 0 is out
                 // of range.
@@ -209,18 +209,18 @@ namespace QuaraRia
             StringBuilder Buffer = new StringBuilder(0xfa0);
             Enumerate_Webcam_Resolutions(this.comboBoxVideoSource.Text, Buffer, Buffer.Capacity);
             this.comboBoxWebcamResolutions.Items.Clear();
-            string str = Buffer.ToString();
+            string sResolutions = Buffer.ToString();
             int startIndex = 0;
             // Any value other than -1 works here; it only lets the loop run once.
             int i = 10000;
             while (i != -1)
             {
-                i = str.IndexOf(";", startIndex);
+                i = sResolutions.IndexOf(";", startIndex);
                 if (i == -1)
                 {
                     break;
                 }
-                string item = str.Substring(startIndex, i - startIndex);
+                string item = sResolutions.Substring(startIndex, i - startIndex);
                 this.comboBoxWebcamResolutions.Items.Add(item);
                 startIndex = i + 1;
             }
@@ -256,7 +256,7 @@ namespace QuaraRia
 
         public bool Is_Valid_Image_Extension(string sfile)
         {
-            bool flag = false;
+            bool bValid = false;
 
             int i = sfile.Length - 1;
             int k = 0;
@@ -282,16 +282,16 @@ namespace QuaraRia
             i = sExtArraySettings.IndexOf(sExtSearch2);
             if (i >= 0)
             {
-                flag = true;
+                bValid = true;
             }
 
-            return flag;
+            return bValid;
         }
 
 
         public bool Is_Valid_Audio_Extension(string sfile)
         {
-            bool flag = false;
+            bool bValid = false;
 
             int i = sfile.Length - 1;
             int k = 0;
@@ -314,10 +314,10 @@ namespace QuaraRia
             i = sExtArraySettings.IndexOf(sExtSearch2);
             if (i >= 0)
             {
-                flag = true;
+                bValid = true;
             }
 
-            return flag;
+            return bValid;
         }
 
 
