@@ -259,8 +259,8 @@ namespace QuaraRia {
             Record_Start_And_Hide();
         }
 
-        private void timerHideTipSucess_Tick(object sender, System.EventArgs e) {
-            timerHideTipSucess.Enabled = false;
+        private void timerHideTipSuccess_Tick(object sender, System.EventArgs e) {
+            timerHideTipSuccess.Enabled = false;
             tipSuccess.Visible = false;
         }
 
@@ -279,7 +279,7 @@ namespace QuaraRia {
             }
             RemoveAllFilesInAFolder(global::QuaraRia.Properties.Settings.Default.s_Videos_Folder);
             tipSuccess.Visible = true;
-            timerHideTipSucess.Enabled = true;
+            timerHideTipSuccess.Enabled = true;
         }
 
         private void button26_Click(object sender, System.EventArgs e) {
@@ -291,7 +291,7 @@ namespace QuaraRia {
             }
             RemoveAllFilesInAFolder(global::QuaraRia.Properties.Settings.Default.s_Pictures_Folder);
             tipSuccess.Visible = true;
-            timerHideTipSucess.Enabled = true;
+            timerHideTipSuccess.Enabled = true;
         }
 
         /// <summary>
@@ -312,8 +312,8 @@ namespace QuaraRia {
         /// on a separate tick. The window ends up in front without staying above every other
         /// window.
         /// </summary>
-        private void timerBringLoatingToolbarToFrontStep1_Tick(object sender, System.EventArgs e) {
-            timerBringLoatingToolbarToFrontStep1.Enabled = false;
+        private void timerBringFloatingToolbarToFrontStep1_Tick(object sender, System.EventArgs e) {
+            timerBringFloatingToolbarToFrontStep1.Enabled = false;
             switch (itypefloatingtoolbartobringtofront) {
                 case 0: //Slideshow seconds interval toolbar
                     frmSlideshowSecondsIntervalToolbar.TopMost = true;
@@ -328,15 +328,15 @@ namespace QuaraRia {
                     frmWebcamToolbar.TopMost = true;
                     break;
             }
-            timerBringLoatingToolbarToFrontStep2.Enabled = true;
+            timerBringFloatingToolbarToFrontStep2.Enabled = true;
         }
 
         /// <summary>
         /// The toolbar may have been closed between the two ticks, leaving its reference null. The
         /// try blocks absorb that.
         /// </summary>
-        private void timerBringLoatingToolbarToFrontStep2_Tick(object sender, System.EventArgs e) {
-            timerBringLoatingToolbarToFrontStep2.Enabled = false;
+        private void timerBringFloatingToolbarToFrontStep2_Tick(object sender, System.EventArgs e) {
+            timerBringFloatingToolbarToFrontStep2.Enabled = false;
             switch (itypefloatingtoolbartobringtofront) {
                 case 0: //Slideshow seconds interval toolbar
                     try

@@ -50,7 +50,7 @@ namespace QuaraRia
             // Toolbar codes used by the bring-to-front timer: 0 slideshow, 1 FPS, 2 movie, 3
             // webcam.
             this.itypefloatingtoolbartobringtofront = 1;
-            this.timerBringLoatingToolbarToFrontStep1.Enabled = true;
+            this.timerBringFloatingToolbarToFrontStep1.Enabled = true;
         }
 
         private void timerShowWebcamControl_Tick(object sender, EventArgs e)
@@ -59,7 +59,7 @@ namespace QuaraRia
             this.frmWebcamToolbar.hWndMainUI = (long)base.Handle;
             this.frmWebcamToolbar.Show();
             this.itypefloatingtoolbartobringtofront = 3;
-            this.timerBringLoatingToolbarToFrontStep1.Enabled = true;
+            this.timerBringFloatingToolbarToFrontStep1.Enabled = true;
         }
 
         private void timerShowMovieControl_Tick(object sender, EventArgs e)
@@ -68,7 +68,7 @@ namespace QuaraRia
             this.frmMovieToolbar.hWndMainUI = (long)base.Handle;
             this.frmMovieToolbar.Show();
             this.itypefloatingtoolbartobringtofront = 2;
-            this.timerBringLoatingToolbarToFrontStep1.Enabled = true;
+            this.timerBringFloatingToolbarToFrontStep1.Enabled = true;
         }
 
         private void timerSlideshowControl_Tick(object sender, EventArgs e)
@@ -77,7 +77,7 @@ namespace QuaraRia
             this.frmSlideshowSecondsIntervalToolbar.hWndMainUI = (long)base.Handle;
             this.frmSlideshowSecondsIntervalToolbar.Show();
             this.itypefloatingtoolbartobringtofront = 0;
-            this.timerBringLoatingToolbarToFrontStep1.Enabled = true;
+            this.timerBringFloatingToolbarToFrontStep1.Enabled = true;
         }
 
         private void timerShowColorDialog_Tick(object sender, EventArgs e)

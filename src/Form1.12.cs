@@ -75,7 +75,7 @@ namespace QuaraRia
         int idurationinseconds, i_current_webcam_capture_w, i_current_webcam_capture_h, itypefloatingtoolbartobringtofront;
         int iTotalTimeinMinutesTheAppHasBeingRunning, i_current_frame_within_second, i_current_index_image_slideshow;
         bool bWebcamConnected, bVideoLoaded, bSlideshowLoaded, bForcedComboboxQuaraRiaResolutionsSelect, bHiddenInSystemTray, bHiddenByButtonHide, bMaximized;
-        bool bfrmDrawToolbarDettachedTopMostBeforeCallToShow, bfrmCameraDettachedTopMostBeforeCallToShow, bSlideshowFirstImage, bForcedTrackBar1ValueChange;
+        bool bfrmDrawToolbarDettachedTopMostBeforeCallToShow, bfrmCameraDettachedTopMostBeforeCallToShow, bSlideshowFirstImage, bForcedTrackBarVideoPositionValueChange;
         bool bFirstTimeGetBitmapMovie, bCaptureScreenFrame, bCaptureMovieFrame, bInvertVideoSentToDriver, bOverlaysStateBeforeOverlaysTabSelect;
         long hWndMovieToolbar;
         int[] arrayOrderVideoSources;

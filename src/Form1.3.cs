@@ -289,7 +289,7 @@ namespace QuaraRia
         }
 
 
-        public bool Is_Valid_Audio_Extension(string sfile)
+        public bool Is_Valid_Video_Extension(string sfile)
         {
             bool bValid = false;
 
@@ -423,7 +423,7 @@ namespace QuaraRia
 
                 // This is because multiselect set to false, so only one variable has info in it
                 int i = 0;
-                if (!Is_Valid_Audio_Extension(sChosenFiles[i]))
+                if (!Is_Valid_Video_Extension(sChosenFiles[i]))
                 {
                     return;
                 }
@@ -499,9 +499,9 @@ namespace QuaraRia
             {
                 // Raise the flag before moving the trackbar so its ValueChanged handler does not
                 // seek. The reset to 0 happens only when idle, not when resuming from pause.
-                bForcedTrackBar1ValueChange = true;
+                bForcedTrackBarVideoPositionValueChange = true;
                 this.trackBarVideoPosition.Value = (int)iforcedposition1;
-                bForcedTrackBar1ValueChange = false;
+                bForcedTrackBarVideoPositionValueChange = false;
             }
             this.m_Playback.Start();
 
@@ -551,9 +551,9 @@ namespace QuaraRia
 
         private void trackBarVideoPosition_ValueChanged(object sender, EventArgs e)
         {
-            if (bForcedTrackBar1ValueChange)
+            if (bForcedTrackBarVideoPositionValueChange)
             {
-                bForcedTrackBar1ValueChange = false;
+                bForcedTrackBarVideoPositionValueChange = false;
                 return;
             }
 
@@ -590,9 +590,9 @@ namespace QuaraRia
 
             // The flag must be set before Value so the resulting ValueChanged is skipped and does
             // not seek the movie to where it already is.
-            this.bForcedTrackBar1ValueChange = true;
+            this.bForcedTrackBarVideoPositionValueChange = true;
             this.trackBarVideoPosition.Value = (int)i;
-            this.bForcedTrackBar1ValueChange = false;
+            this.bForcedTrackBarVideoPositionValueChange = false;
             if (hWndMovieToolbar != 0)
                 Send_Position_Movie_0_to_100_Percentage_Back_To_Movie_Toolbar();
         }

@@ -60,7 +60,7 @@ namespace QuaraRia
         private System.Windows.Forms.Button button23;
         private System.Windows.Forms.Timer timerCommandRecordStartHidden;
         private ToolStripLabel tipSuccess;
-        private System.Windows.Forms.Timer timerHideTipSucess;
+        private System.Windows.Forms.Timer timerHideTipSuccess;
         private System.Windows.Forms.Button btnBringToFrontSlideshow;
         private System.Windows.Forms.Button btnRefreshListOfAudioDevices;
         private System.Windows.Forms.Button btnShowAudioSystemMixer;
@@ -214,7 +214,7 @@ namespace QuaraRia
             Enable_MainUI_Tabs_On_Recording_Status_Change(true);
             Reconnect_QuaraRia();
             tipSuccess.Visible = true;
-            timerHideTipSucess.Enabled = true;
+            timerHideTipSuccess.Enabled = true;
             if (Properties.Settings.Default.bOpenVideosFolderAfterEndOfRecording)
             {
                 Open_Videos_Folder();
@@ -336,7 +336,7 @@ namespace QuaraRia
             string s_TimeStamp = DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss-fff").ToString();
             TakePicture(Properties.Settings.Default.s_Pictures_Folder, s_TimeStamp);
             tipSuccess.Visible = true;
-            timerHideTipSucess.Enabled = true;
+            timerHideTipSuccess.Enabled = true;
             if (Properties.Settings.Default.bOpenImagesFolderAfterPhotoCapture)
             {
                 Open_Pictures_Folder();
@@ -517,22 +517,22 @@ namespace QuaraRia
                             // m_font_index is an index into the font combo's item list, so the
                             // list order must match the order the index was saved against.
                             string fontName = fontComboBox1.Items[inseritem.m_font_index].ToString();
-                            FontStyle cFontySyyle = FontStyle.Regular;
+                            FontStyle cFontStyle = FontStyle.Regular;
                             if (inseritem.m_b_Text_Bold)
                             {
-                                cFontySyyle |= FontStyle.Bold;
+                                cFontStyle |= FontStyle.Bold;
                             }
                             if (inseritem.m_b_Text_Italic)
                             {
-                                cFontySyyle |= FontStyle.Italic;
+                                cFontStyle |= FontStyle.Italic;
                             }
                             if (inseritem.m_b_Text_Underline)
                             {
-                                cFontySyyle |= FontStyle.Underline;
+                                cFontStyle |= FontStyle.Underline;
                             }
                             if (inseritem.m_b_Text_Strikeout)
                             {
-                                cFontySyyle |= FontStyle.Strikeout;
+                                cFontStyle |= FontStyle.Strikeout;
                             }
                             int fontSizetmp = 1;
                             int tmpwidth = inseritem.m_Size * bmp.Width / 100;
@@ -544,13 +544,13 @@ namespace QuaraRia
                             // runs, w and h stay 0 and the font is size 1.
                             while (inseritem.m_sText.Length > 0 && size.Width < (int)tmpwidth)
                             {
-                                Font tempFont = new Font(fontName, fontSizetmp, cFontySyyle);
+                                Font tempFont = new Font(fontName, fontSizetmp, cFontStyle);
                                 size = gfx.MeasureString(inseritem.m_sText, tempFont);
                                 if (size.Width < (int)tmpwidth)
                                     fontSizetmp++;
                                 tempFont.Dispose();
                             }
-                            Font font = new Font(fontName, fontSizetmp, cFontySyyle);
+                            Font font = new Font(fontName, fontSizetmp, cFontStyle);
                             float w = size.Width;
                             float h = size.Height;
                             float X = 0, Y = 0;

@@ -255,7 +255,7 @@ namespace QuaraRia
 
             // Only the first dropped file is used. A file rejected by the extension check leaves
             // the current movie unchanged.
-            if (Is_Valid_Audio_Extension(tmp[0]) == false)
+            if (Is_Valid_Video_Extension(tmp[0]) == false)
             {
                 return;
             }
@@ -869,7 +869,7 @@ namespace QuaraRia
             }
 
             tipSuccess.Visible = true;
-            timerHideTipSucess.Enabled = true;
+            timerHideTipSuccess.Enabled = true;
         }
 
         private void button19_Click(object sender, EventArgs e)

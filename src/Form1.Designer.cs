@@ -267,7 +267,7 @@ namespace QuaraRia
             this.timerCommandRecord = new System.Windows.Forms.Timer(this.components);
             this.timerCommandRecordStartHidden = new System.Windows.Forms.Timer(this.components);
             this.timerShowRecordWithTimer = new System.Windows.Forms.Timer(this.components);
-            this.timerHideTipSucess = new System.Windows.Forms.Timer(this.components);
+            this.timerHideTipSuccess = new System.Windows.Forms.Timer(this.components);
             this.timerAddTextWatermark = new System.Windows.Forms.Timer(this.components);
             this.timerAddImageWatermark = new System.Windows.Forms.Timer(this.components);
             this.timerGotWatermarkNameNowContinue = new System.Windows.Forms.Timer(this.components);
@@ -291,8 +291,8 @@ namespace QuaraRia
             this.timerShowWebcamControl = new System.Windows.Forms.Timer(this.components);
             this.timerShowMovieControl = new System.Windows.Forms.Timer(this.components);
             this.timerSlideshowControl = new System.Windows.Forms.Timer(this.components);
-            this.timerBringLoatingToolbarToFrontStep1 = new System.Windows.Forms.Timer(this.components);
-            this.timerBringLoatingToolbarToFrontStep2 = new System.Windows.Forms.Timer(this.components);
+            this.timerBringFloatingToolbarToFrontStep1 = new System.Windows.Forms.Timer(this.components);
+            this.timerBringFloatingToolbarToFrontStep2 = new System.Windows.Forms.Timer(this.components);
             this.timerShowDrawToolbarStep1 = new System.Windows.Forms.Timer(this.components);
             this.timerShowDrawToolbarStep2 = new System.Windows.Forms.Timer(this.components);
             this.timerfrmCameraDettachedShowAfterCallStep1 = new System.Windows.Forms.Timer(this.components);
@@ -2749,10 +2749,10 @@ namespace QuaraRia
             this.timerShowRecordWithTimer.Interval = 100;
             this.timerShowRecordWithTimer.Tick += new System.EventHandler(this.timerShowRecordWithTimer_Tick);
             // 
-            // timerHideTipSucess
+            // timerHideTipSuccess
             // 
-            this.timerHideTipSucess.Interval = 2000;
-            this.timerHideTipSucess.Tick += new System.EventHandler(this.timerHideTipSucess_Tick);
+            this.timerHideTipSuccess.Interval = 2000;
+            this.timerHideTipSuccess.Tick += new System.EventHandler(this.timerHideTipSuccess_Tick);
             // 
             // timerAddTextWatermark
             // 
@@ -2869,15 +2869,15 @@ namespace QuaraRia
             this.timerSlideshowControl.Interval = 100;
             this.timerSlideshowControl.Tick += new System.EventHandler(this.timerSlideshowControl_Tick);
             // 
-            // timerBringLoatingToolbarToFrontStep1
+            // timerBringFloatingToolbarToFrontStep1
             // 
-            this.timerBringLoatingToolbarToFrontStep1.Interval = 10;
-            this.timerBringLoatingToolbarToFrontStep1.Tick += new System.EventHandler(this.timerBringLoatingToolbarToFrontStep1_Tick);
+            this.timerBringFloatingToolbarToFrontStep1.Interval = 10;
+            this.timerBringFloatingToolbarToFrontStep1.Tick += new System.EventHandler(this.timerBringFloatingToolbarToFrontStep1_Tick);
             // 
-            // timerBringLoatingToolbarToFrontStep2
+            // timerBringFloatingToolbarToFrontStep2
             // 
-            this.timerBringLoatingToolbarToFrontStep2.Interval = 10;
-            this.timerBringLoatingToolbarToFrontStep2.Tick += new System.EventHandler(this.timerBringLoatingToolbarToFrontStep2_Tick);
+            this.timerBringFloatingToolbarToFrontStep2.Interval = 10;
+            this.timerBringFloatingToolbarToFrontStep2.Tick += new System.EventHandler(this.timerBringFloatingToolbarToFrontStep2_Tick);
             // 
             // timerShowDrawToolbarStep1
             // 
@@ -3279,8 +3279,8 @@ namespace QuaraRia
         private System.Windows.Forms.Timer timerShowWebcamControl;
         private System.Windows.Forms.Timer timerShowMovieControl;
         private System.Windows.Forms.Timer timerSlideshowControl;
-        private System.Windows.Forms.Timer timerBringLoatingToolbarToFrontStep1;
-        private System.Windows.Forms.Timer timerBringLoatingToolbarToFrontStep2;
+        private System.Windows.Forms.Timer timerBringFloatingToolbarToFrontStep1;
+        private System.Windows.Forms.Timer timerBringFloatingToolbarToFrontStep2;
         private System.Windows.Forms.Timer timerShowDrawToolbarStep1;
         private System.Windows.Forms.Timer timerShowDrawToolbarStep2;
         private System.Windows.Forms.Timer timerfrmCameraDettachedShowAfterCallStep1;
