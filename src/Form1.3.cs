@@ -662,8 +662,7 @@ namespace QuaraRia
             // throws.
             int iPercentagePosition = this.trackBarVideoPosition.Value * 100 / this.trackBarVideoPosition.Maximum;
 
-            // 0x0111 is WM_COMMAND
-            PostMessage(new IntPtr(hWndMovieToolbar), 0x0111, WM_COMMAND_INFORM_POSITION_MOVIE, iPercentagePosition);
+            PostMessage(new IntPtr(hWndMovieToolbar), WM_COMMAND, WM_COMMAND_INFORM_POSITION_MOVIE, iPercentagePosition);
         }
 
 
