@@ -542,11 +542,11 @@ namespace QuaraRia
                             // measured, the size of w and h. With m_Size 0, tmpwidth is 0, or with
                             // an empty text (which measures 0 wide at any size), the loop never
                             // runs, w and h stay 0 and the font is size 1.
-                            while (inseritem.m_sText.Length > 0 && size.Width < (int)tmpwidth)
+                            while (inseritem.m_sText.Length > 0 && size.Width < tmpwidth)
                             {
                                 Font tempFont = new Font(fontName, fontSizetmp, cFontStyle);
                                 size = gfx.MeasureString(inseritem.m_sText, tempFont);
-                                if (size.Width < (int)tmpwidth)
+                                if (size.Width < tmpwidth)
                                     fontSizetmp++;
                                 tempFont.Dispose();
                             }
@@ -577,9 +577,9 @@ namespace QuaraRia
                                     Y = 0;
                                     if (inseritem.m_rotation_angle > 0)
                                     {
-                                        gfx.TranslateTransform((float)bmp.Width / (float)4, (float)h / 2);
+                                        gfx.TranslateTransform((float)bmp.Width / (float)4, h / 2);
                                         gfx.RotateTransform(inseritem.m_rotation_angle);
-                                        gfx.TranslateTransform(-(float)bmp.Width / (float)4, -(float)h / 2);
+                                        gfx.TranslateTransform(-(float)bmp.Width / (float)4, -h / 2);
                                     }
                                     break;
                                 case WatermarkPosition.WIP45:
@@ -587,9 +587,9 @@ namespace QuaraRia
                                     Y = 0;
                                     if (inseritem.m_rotation_angle > 0)
                                     {
-                                        gfx.TranslateTransform((float)bmp.Width / (float)2, (float)h / 2);
+                                        gfx.TranslateTransform((float)bmp.Width / (float)2, h / 2);
                                         gfx.RotateTransform(inseritem.m_rotation_angle);
-                                        gfx.TranslateTransform(-(float)bmp.Width / (float)2, -(float)h / 2);
+                                        gfx.TranslateTransform(-(float)bmp.Width / (float)2, -h / 2);
                                     }
                                     break;
                                 case WatermarkPosition.WIP90:
@@ -597,9 +597,9 @@ namespace QuaraRia
                                     Y = 0;
                                     if (inseritem.m_rotation_angle > 0)
                                     {
-                                        gfx.TranslateTransform((float)(bmp.Width - bmp.Width / 4), (float)h / 2);
+                                        gfx.TranslateTransform((float)(bmp.Width - bmp.Width / 4), h / 2);
                                         gfx.RotateTransform(inseritem.m_rotation_angle);
-                                        gfx.TranslateTransform(-(float)(bmp.Width - bmp.Width / 4), -(float)h / 2);
+                                        gfx.TranslateTransform(-(float)(bmp.Width - bmp.Width / 4), -h / 2);
                                     }
                                     break;
                                 case WatermarkPosition.WIP135:
@@ -617,9 +617,9 @@ namespace QuaraRia
                                     Y = bmp.Height - h;
                                     if (inseritem.m_rotation_angle > 0)
                                     {
-                                        gfx.TranslateTransform((float)(bmp.Width - bmp.Width / 4), (float)bmp.Height - (float)h / 2);
+                                        gfx.TranslateTransform((float)(bmp.Width - bmp.Width / 4), (float)bmp.Height - h / 2);
                                         gfx.RotateTransform(inseritem.m_rotation_angle);
-                                        gfx.TranslateTransform(-(float)(bmp.Width - bmp.Width / 4), -(float)bmp.Height + (float)h / 2);
+                                        gfx.TranslateTransform(-(float)(bmp.Width - bmp.Width / 4), -(float)bmp.Height + h / 2);
                                     }
                                     break;
                                 case WatermarkPosition.WIP225:
@@ -627,9 +627,9 @@ namespace QuaraRia
                                     Y = bmp.Height - h;
                                     if (inseritem.m_rotation_angle > 0)
                                     {
-                                        gfx.TranslateTransform((float)(bmp.Width / 2), (float)(bmp.Height - (float)h / 2));
+                                        gfx.TranslateTransform((float)(bmp.Width / 2), (bmp.Height - h / 2));
                                         gfx.RotateTransform(inseritem.m_rotation_angle);
-                                        gfx.TranslateTransform(-(float)(bmp.Width / 2), -(float)(bmp.Height - (float)h / 2));
+                                        gfx.TranslateTransform(-(float)(bmp.Width / 2), -(bmp.Height - h / 2));
                                     }
                                     break;
                                 case WatermarkPosition.WIP270:
@@ -637,9 +637,9 @@ namespace QuaraRia
                                     Y = bmp.Height - h;
                                     if (inseritem.m_rotation_angle > 0)
                                     {
-                                        gfx.TranslateTransform((float)(bmp.Width / 4), (float)(bmp.Height - (float)h / 2));
+                                        gfx.TranslateTransform((float)(bmp.Width / 4), (bmp.Height - h / 2));
                                         gfx.RotateTransform(inseritem.m_rotation_angle);
-                                        gfx.TranslateTransform(-(float)(bmp.Width / 4), -(float)(bmp.Height - (float)h / 2));
+                                        gfx.TranslateTransform(-(float)(bmp.Width / 4), -(bmp.Height - h / 2));
                                     }
                                     break;
                                 case WatermarkPosition.WIP315:

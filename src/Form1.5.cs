@@ -57,7 +57,7 @@ namespace QuaraRia
                             pct = pSzW;
                             // The height is truncated to whole pixels before it is used for both
                             // the drawn size and the vertical placement.
-                            px = (int)((float)pct / (float)ar);
+                            px = (int)(pct / ar);
                             pSzH = (int)px;
                             ix = 0;
                             iy = 0;
@@ -224,9 +224,9 @@ namespace QuaraRia
                                     {
                                         // The pivot is a quarter of the frame width in and half a
                                         // text height down, not the text's own centre.
-                                        g.TranslateTransform((float)bmpDest.Width / 4, (float)ih / 2);
+                                        g.TranslateTransform((float)bmpDest.Width / 4, ih / 2);
                                         g.RotateTransform(wmi.m_rotation_angle);
-                                        g.TranslateTransform(-(float)bmpDest.Width / 4, -(float)ih / 2);
+                                        g.TranslateTransform(-(float)bmpDest.Width / 4, -ih / 2);
                                     }
 
                                     break;
@@ -235,9 +235,9 @@ namespace QuaraRia
                                     iy = 0;
                                     if (wmi.m_rotation_angle > 0)
                                     {
-                                        g.TranslateTransform((float)bmpDest.Width / 2, (float)ih / 2);
+                                        g.TranslateTransform((float)bmpDest.Width / 2, ih / 2);
                                         g.RotateTransform(wmi.m_rotation_angle);
-                                        g.TranslateTransform(-(float)bmpDest.Width / 2, -(float)ih / 2);
+                                        g.TranslateTransform(-(float)bmpDest.Width / 2, -ih / 2);
                                     }
 
                                     break;
@@ -246,9 +246,9 @@ namespace QuaraRia
                                     iy = 0;
                                     if (wmi.m_rotation_angle > 0)
                                     {
-                                        g.TranslateTransform((float)bmpDest.Width - bmpDest.Width / 4, (float)ih / 2);
+                                        g.TranslateTransform((float)bmpDest.Width - bmpDest.Width / 4, ih / 2);
                                         g.RotateTransform(wmi.m_rotation_angle);
-                                        g.TranslateTransform(-(float)bmpDest.Width + bmpDest.Width / 4, -(float)ih / 2);
+                                        g.TranslateTransform(-(float)bmpDest.Width + bmpDest.Width / 4, -ih / 2);
                                     }
 
                                     break;

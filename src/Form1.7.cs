@@ -131,8 +131,8 @@ namespace QuaraRia
                                         // turn negative and the picture is cropped evenly on both
                                         // sides. Integer division truncates toward zero, so 1285
                                         // wide in 1280 gives (1280 - 1285) / 2 = -2.
-                                        xx = (int)(arrayQuaraRiaResolutions[i_index_closest_resolution].X - ii_bmpCrop1.Width) / 2;
-                                        yy = (int)(arrayQuaraRiaResolutions[i_index_closest_resolution].Y - ii_bmpCrop1.Height) / 2;
+                                        xx = (arrayQuaraRiaResolutions[i_index_closest_resolution].X - ii_bmpCrop1.Width) / 2;
+                                        yy = (arrayQuaraRiaResolutions[i_index_closest_resolution].Y - ii_bmpCrop1.Height) / 2;
 
                                         modifiedGraphicScreenPhoto1.DrawImage(ii_bmpCrop1, new Point(xx, yy));
                                         modifiedGraphicScreenPhoto1.Dispose();
@@ -179,8 +179,8 @@ namespace QuaraRia
 
                                         int xx2 = 0;
                                         int yy2 = 0;
-                                        xx2 = (int)(arrayQuaraRiaResolutions[i_index_closest_resolution].X - ii_bmpCrop2.Width) / 2;
-                                        yy2 = (int)(arrayQuaraRiaResolutions[i_index_closest_resolution].Y - ii_bmpCrop2.Height) / 2;
+                                        xx2 = (arrayQuaraRiaResolutions[i_index_closest_resolution].X - ii_bmpCrop2.Width) / 2;
+                                        yy2 = (arrayQuaraRiaResolutions[i_index_closest_resolution].Y - ii_bmpCrop2.Height) / 2;
 
                                         modifiedGraphicScreenPhoto2.DrawImage(ii_bmpCrop2, new Point(xx2, yy2));
                                         modifiedGraphicScreenPhoto2.Dispose();
@@ -410,8 +410,8 @@ namespace QuaraRia
 
                                             int xx_img_wholePhotoCroppedToFitArea = 0;
                                             int yy_img_wholePhotoCroppedToFitArea = 0;
-                                            xx_img_wholePhotoCroppedToFitArea = (int)(arrayQuaraRiaResolutions[i_index_closest_resolution].X - img_wholePhotoCroppedToFitArea.Width) / 2;
-                                            yy_img_wholePhotoCroppedToFitArea = (int)(arrayQuaraRiaResolutions[i_index_closest_resolution].Y - img_wholePhotoCroppedToFitArea.Height) / 2;
+                                            xx_img_wholePhotoCroppedToFitArea = (arrayQuaraRiaResolutions[i_index_closest_resolution].X - img_wholePhotoCroppedToFitArea.Width) / 2;
+                                            yy_img_wholePhotoCroppedToFitArea = (arrayQuaraRiaResolutions[i_index_closest_resolution].Y - img_wholePhotoCroppedToFitArea.Height) / 2;
 
 
                                             modifiedGraphicWholePhotoCroppedToFitArea.DrawImage(img_wholePhotoCroppedToFitArea, new Point(xx_img_wholePhotoCroppedToFitArea, yy_img_wholePhotoCroppedToFitArea));
@@ -492,7 +492,7 @@ namespace QuaraRia
                                         // it. The image is disposed right after drawing, which
                                         // also releases the file.
                                         Image imgWatermark = Image.FromFile(wm.m_sImagePath);
-                                        float ff_Aspect_Ratio = (float)((float)(imgWatermark.Width) / ((float)imgWatermark.Height));
+                                        float ff_Aspect_Ratio = (float)imgWatermark.Width / (float)imgWatermark.Height;
                                         // The overlay width is m_Size percent of the output width,
                                         // and the height follows the image's aspect ratio,
                                         // truncated to whole pixels. Example: m_Size 25 on a
@@ -503,7 +503,7 @@ namespace QuaraRia
                                         float ff_w = imgWatermark.Width;
                                         float ff_h = imgWatermark.Height;
                                         float ff_new_w = i_new_image_width;
-                                        float ff_new_h = (int)((float)ff_new_w / (float)ff_Aspect_Ratio);
+                                        float ff_new_h = (int)(ff_new_w / ff_Aspect_Ratio);
                                         float ff_x = 0;
                                         float ff_y = 0;
                                         // WIP0 is the top-left corner. The others go clockwise in
@@ -514,40 +514,40 @@ namespace QuaraRia
                                         switch (wm.m_Position)
                                         {
                                             case WatermarkPosition.WIPCenter:
-                                                ff_x = bmpVideoMixed.Width / 2 - (float)ff_new_w / 2.0f;
-                                                ff_y = bmpVideoMixed.Height / 2 - (float)ff_new_h / 2.0f;
+                                                ff_x = bmpVideoMixed.Width / 2 - ff_new_w / 2.0f;
+                                                ff_y = bmpVideoMixed.Height / 2 - ff_new_h / 2.0f;
                                                 break;
                                             case WatermarkPosition.WIP0:
                                                 ff_x = 0;
                                                 ff_y = 0;
                                                 break;
                                             case WatermarkPosition.WIP45:
-                                                ff_x = bmpVideoMixed.Width / 2 - (float)ff_new_w / 2.0f;
+                                                ff_x = bmpVideoMixed.Width / 2 - ff_new_w / 2.0f;
                                                 ff_y = 0;
                                                 break;
                                             case WatermarkPosition.WIP90:
-                                                ff_x = ((float)bmpVideoMixed.Width - (float)ff_new_w);
+                                                ff_x = ((float)bmpVideoMixed.Width - ff_new_w);
                                                 ff_y = 0;
                                                 break;
                                             case WatermarkPosition.WIP135:
-                                                ff_x = (float)bmpVideoMixed.Width - (float)ff_new_w;
-                                                ff_y = bmpVideoMixed.Height / 2 - (float)ff_new_h / 2.0f;
+                                                ff_x = (float)bmpVideoMixed.Width - ff_new_w;
+                                                ff_y = bmpVideoMixed.Height / 2 - ff_new_h / 2.0f;
                                                 break;
                                             case WatermarkPosition.WIP180:
-                                                ff_x = (float)bmpVideoMixed.Width - (float)ff_new_w;
-                                                ff_y = (float)bmpVideoMixed.Height - (float)ff_new_h;
+                                                ff_x = (float)bmpVideoMixed.Width - ff_new_w;
+                                                ff_y = (float)bmpVideoMixed.Height - ff_new_h;
                                                 break;
                                             case WatermarkPosition.WIP225:
-                                                ff_x = bmpVideoMixed.Width / 2 - (float)ff_new_w / 2.0f;
-                                                ff_y = (float)bmpVideoMixed.Height - (float)ff_new_h;
+                                                ff_x = bmpVideoMixed.Width / 2 - ff_new_w / 2.0f;
+                                                ff_y = (float)bmpVideoMixed.Height - ff_new_h;
                                                 break;
                                             case WatermarkPosition.WIP270:
                                                 ff_x = (float)0;
-                                                ff_y = (float)bmpVideoMixed.Height - (float)ff_new_h;
+                                                ff_y = (float)bmpVideoMixed.Height - ff_new_h;
                                                 break;
                                             case WatermarkPosition.WIP315:
                                                 ff_x = (float)0;
-                                                ff_y = bmpVideoMixed.Height / 2 - (float)ff_new_h / 2.0f;
+                                                ff_y = bmpVideoMixed.Height / 2 - ff_new_h / 2.0f;
                                                 break;
                                         }
                                         // The offsets are added after anchoring, with no clamping,
@@ -626,16 +626,16 @@ namespace QuaraRia
                                         (float)(textsize),
                                     fs);
 
-                                        float string_width = (float)bigSize.Width;
-                                        float string_height = (float)bigSize.Height;
+                                        float string_width = bigSize.Width;
+                                        float string_height = bigSize.Height;
 
                                         float x_1 = 0;
                                         float y_1 = 0;
                                         switch (wm.m_Position)
                                         {
                                             case WatermarkPosition.WIPCenter:
-                                                x_1 = bmpVideoMixed.Width / 2 - (float)string_width / 2.0f;
-                                                y_1 = bmpVideoMixed.Height / 2 - (float)string_height / 2.0f;
+                                                x_1 = bmpVideoMixed.Width / 2 - string_width / 2.0f;
+                                                y_1 = bmpVideoMixed.Height / 2 - string_height / 2.0f;
                                                 // Rotation applies only to positive angles. Each
                                                 // case translates to a pivot, rotates, then
                                                 // translates back, so the text turns about that
@@ -656,34 +656,34 @@ namespace QuaraRia
                                                 y_1 = 0;
                                                 if (wm.m_rotation_angle > 0)
                                                 {
-                                                    grfx.TranslateTransform((float)bmpVideoMixed.Width / 4, (float)string_height / 2);
+                                                    grfx.TranslateTransform((float)bmpVideoMixed.Width / 4, string_height / 2);
                                                     grfx.RotateTransform((float)(wm.m_rotation_angle));
-                                                    grfx.TranslateTransform(-(float)bmpVideoMixed.Width / 4, -(float)string_height / 2);
+                                                    grfx.TranslateTransform(-(float)bmpVideoMixed.Width / 4, -string_height / 2);
                                                 }
                                                 break;
                                             case WatermarkPosition.WIP45:
-                                                x_1 = bmpVideoMixed.Width / 2 - (float)string_width / 2.0f;
+                                                x_1 = bmpVideoMixed.Width / 2 - string_width / 2.0f;
                                                 y_1 = 0;
                                                 if (wm.m_rotation_angle > 0)
                                                 {
-                                                    grfx.TranslateTransform((float)bmpVideoMixed.Width / 2, (float)string_height / 2);
+                                                    grfx.TranslateTransform((float)bmpVideoMixed.Width / 2, string_height / 2);
                                                     grfx.RotateTransform((float)(wm.m_rotation_angle));
-                                                    grfx.TranslateTransform(-(float)bmpVideoMixed.Width / 2, -(float)string_height / 2);
+                                                    grfx.TranslateTransform(-(float)bmpVideoMixed.Width / 2, -string_height / 2);
                                                 }
                                                 break;
                                             case WatermarkPosition.WIP90:
-                                                x_1 = ((float)bmpVideoMixed.Width - (float)string_width);
+                                                x_1 = ((float)bmpVideoMixed.Width - string_width);
                                                 y_1 = 0;
                                                 if (wm.m_rotation_angle > 0)
                                                 {
-                                                    grfx.TranslateTransform((float)(bmpVideoMixed.Width - bmpVideoMixed.Width / 4), (float)string_height / 2);
+                                                    grfx.TranslateTransform((float)(bmpVideoMixed.Width - bmpVideoMixed.Width / 4), string_height / 2);
                                                     grfx.RotateTransform((float)(wm.m_rotation_angle));
-                                                    grfx.TranslateTransform(-(float)(bmpVideoMixed.Width - bmpVideoMixed.Width / 4), -(float)string_height / 2);
+                                                    grfx.TranslateTransform(-(float)(bmpVideoMixed.Width - bmpVideoMixed.Width / 4), -string_height / 2);
                                                 }
                                                 break;
                                             case WatermarkPosition.WIP135:
-                                                x_1 = (float)bmpVideoMixed.Width - (float)string_width;
-                                                y_1 = bmpVideoMixed.Height / 2 - (float)string_height / 2.0f;
+                                                x_1 = (float)bmpVideoMixed.Width - string_width;
+                                                y_1 = bmpVideoMixed.Height / 2 - string_height / 2.0f;
                                                 if (wm.m_rotation_angle > 0)
                                                 {
                                                     grfx.TranslateTransform((float)(bmpVideoMixed.Width - bmpVideoMixed.Width / 4), (float)bmpVideoMixed.Height / 2);
@@ -692,38 +692,38 @@ namespace QuaraRia
                                                 }
                                                 break;
                                             case WatermarkPosition.WIP180:
-                                                x_1 = (float)bmpVideoMixed.Width - (float)string_width;
-                                                y_1 = (float)bmpVideoMixed.Height - (float)string_height;
+                                                x_1 = (float)bmpVideoMixed.Width - string_width;
+                                                y_1 = (float)bmpVideoMixed.Height - string_height;
                                                 if (wm.m_rotation_angle > 0)
                                                 {
-                                                    grfx.TranslateTransform((float)(bmpVideoMixed.Width - bmpVideoMixed.Width / 4), (float)bmpVideoMixed.Height - (float)string_height / 2);
+                                                    grfx.TranslateTransform((float)(bmpVideoMixed.Width - bmpVideoMixed.Width / 4), (float)bmpVideoMixed.Height - string_height / 2);
                                                     grfx.RotateTransform((float)(wm.m_rotation_angle));
-                                                    grfx.TranslateTransform(-(float)(bmpVideoMixed.Width - bmpVideoMixed.Width / 4), -(float)bmpVideoMixed.Height + (float)string_height / 2);
+                                                    grfx.TranslateTransform(-(float)(bmpVideoMixed.Width - bmpVideoMixed.Width / 4), -(float)bmpVideoMixed.Height + string_height / 2);
                                                 }
                                                 break;
                                             case WatermarkPosition.WIP225:
-                                                x_1 = bmpVideoMixed.Width / 2 - (float)string_width / 2.0f;
-                                                y_1 = (float)bmpVideoMixed.Height - (float)string_height;
+                                                x_1 = bmpVideoMixed.Width / 2 - string_width / 2.0f;
+                                                y_1 = (float)bmpVideoMixed.Height - string_height;
                                                 if (wm.m_rotation_angle > 0)
                                                 {
-                                                    grfx.TranslateTransform((float)(bmpVideoMixed.Width / 2), (float)bmpVideoMixed.Height - (float)string_height / 2);
+                                                    grfx.TranslateTransform((float)(bmpVideoMixed.Width / 2), (float)bmpVideoMixed.Height - string_height / 2);
                                                     grfx.RotateTransform((float)(wm.m_rotation_angle));
-                                                    grfx.TranslateTransform(-(float)(bmpVideoMixed.Width / 2), -(float)bmpVideoMixed.Height + (float)string_height / 2);
+                                                    grfx.TranslateTransform(-(float)(bmpVideoMixed.Width / 2), -(float)bmpVideoMixed.Height + string_height / 2);
                                                 }
                                                 break;
                                             case WatermarkPosition.WIP270:
                                                 x_1 = (float)0;
-                                                y_1 = (float)bmpVideoMixed.Height - (float)string_height;
+                                                y_1 = (float)bmpVideoMixed.Height - string_height;
                                                 if (wm.m_rotation_angle > 0)
                                                 {
-                                                    grfx.TranslateTransform((float)(bmpVideoMixed.Width / 4), (float)bmpVideoMixed.Height - (float)string_height / 2);
+                                                    grfx.TranslateTransform((float)(bmpVideoMixed.Width / 4), (float)bmpVideoMixed.Height - string_height / 2);
                                                     grfx.RotateTransform((float)(wm.m_rotation_angle));
-                                                    grfx.TranslateTransform(-(float)(bmpVideoMixed.Width / 4), -(float)bmpVideoMixed.Height + (float)string_height / 2);
+                                                    grfx.TranslateTransform(-(float)(bmpVideoMixed.Width / 4), -(float)bmpVideoMixed.Height + string_height / 2);
                                                 }
                                                 break;
                                             case WatermarkPosition.WIP315:
                                                 x_1 = (float)0;
-                                                y_1 = bmpVideoMixed.Height / 2 - (float)string_height / 2.0f;
+                                                y_1 = bmpVideoMixed.Height / 2 - string_height / 2.0f;
                                                 if (wm.m_rotation_angle > 0)
                                                 {
                                                     grfx.TranslateTransform((float)(bmpVideoMixed.Width / 4), (float)bmpVideoMixed.Height / 2);
@@ -735,15 +735,15 @@ namespace QuaraRia
 
                                         //calculate text x, y to determine border and shadow rectangle
                                         //trans 0->255
-                                        int txt_color_transparency = ((int)(wm.m_Transparency) * 255 / 100);
+                                        int txt_color_transparency = (wm.m_Transparency * 255 / 100);
                                         //opaque
                                         int newA = 255 - txt_color_transparency;
                                         // The offsets are applied before the background, border,
                                         // stroke and face are drawn, so all four stay aligned. The
                                         // alpha used for all of them comes from m_Transparency: 30
                                         // gives 30 * 255 / 100 = 76, so the alpha is 179.
-                                        x_1 = (float)x_1 + (float)wm.m_X_Offset;
-                                        y_1 = (float)y_1 + (float)wm.m_Y_Offset;
+                                        x_1 = x_1 + (float)wm.m_X_Offset;
+                                        y_1 = y_1 + (float)wm.m_Y_Offset;
                                         // The background fills the measured text box and is drawn
                                         // before the text, so the text sits on top of it.
                                         if (wm.m_b_Text_Background)
@@ -862,7 +862,7 @@ namespace QuaraRia
                     {
                         s_modified.Width -= 10;
                     }
-                    h = (float)(s_modified.Width / aspectratio);
+                    h = s_modified.Width / aspectratio;
                     int i_h = (int)h;
                     newAllowedPhoto = new Size(s_modified.Width, i_h);
                 }
@@ -873,7 +873,7 @@ namespace QuaraRia
                     {
                         s_modified.Width += 10;
                     }
-                    h = (float)(s_modified.Width / aspectratio);
+                    h = s_modified.Width / aspectratio;
                     int i_h = (int)h;
                     newAllowedPhoto = new Size(s_modified.Width, i_h);
                 }
@@ -892,7 +892,7 @@ namespace QuaraRia
                     // In this branch h carries the new width, computed as height times aspect
                     // ratio. Example: 600×900 in 1280×720 shrinks to a height of 720, giving
                     // 480×720.
-                    h = (float)(s_modified.Height * aspectratio);
+                    h = s_modified.Height * aspectratio;
                     int i_h = (int)h;
                     newAllowedPhoto = new Size(i_h, s_modified.Height);
                 }
@@ -903,7 +903,7 @@ namespace QuaraRia
                     {
                         s_modified.Height += 10;
                     }
-                    h = (float)(s_modified.Height * aspectratio);
+                    h = s_modified.Height * aspectratio;
                     int i_h = (int)h;
                     newAllowedPhoto = new Size(i_h, s_modified.Height);
                 }
@@ -984,8 +984,8 @@ namespace QuaraRia
 
             int xx = 0;
             int yy = 0;
-            xx = (int)(arrayQuaraRiaResolutions[i_index_closest_resolution].X - imgPhoto2.Width) / 2;
-            yy = (int)(arrayQuaraRiaResolutions[i_index_closest_resolution].Y - imgPhoto2.Height) / 2;
+            xx = (arrayQuaraRiaResolutions[i_index_closest_resolution].X - imgPhoto2.Width) / 2;
+            yy = (arrayQuaraRiaResolutions[i_index_closest_resolution].Y - imgPhoto2.Height) / 2;
 
             grfxSlideshowSuperimpose.DrawImage(imgPhoto2, new Point(xx, yy));
 
@@ -1022,8 +1022,8 @@ namespace QuaraRia
 
             int xx = 0;
             int yy = 0;
-            xx = (int)(arrayQuaraRiaResolutions[i_index_closest_resolution].X - imgPhoto2.Width) / 2;
-            yy = (int)(arrayQuaraRiaResolutions[i_index_closest_resolution].Y - imgPhoto2.Height) / 2;
+            xx = (arrayQuaraRiaResolutions[i_index_closest_resolution].X - imgPhoto2.Width) / 2;
+            yy = (arrayQuaraRiaResolutions[i_index_closest_resolution].Y - imgPhoto2.Height) / 2;
 
             grfxSlideshowSuperimpose.DrawImage(imgPhoto2, new Point(xx, yy));
 
