@@ -60,7 +60,7 @@ namespace QuaraRia
         private System.Windows.Forms.Button button23;
         private System.Windows.Forms.Timer timerCommandRecordStartHidden;
         private ToolStripLabel tipSuccess;
-        private System.Windows.Forms.Timer timerHideTipSucess;
+        private System.Windows.Forms.Timer timerHideTipSuccess;
         private System.Windows.Forms.Button btnBringToFrontSlideshow;
         private System.Windows.Forms.Button btnRefreshListOfAudioDevices;
         private System.Windows.Forms.Button btnShowAudioSystemMixer;
@@ -214,7 +214,7 @@ namespace QuaraRia
             Enable_MainUI_Tabs_On_Recording_Status_Change(true);
             Reconnect_QuaraRia();
             tipSuccess.Visible = true;
-            timerHideTipSucess.Enabled = true;
+            timerHideTipSuccess.Enabled = true;
             if (Properties.Settings.Default.bOpenVideosFolderAfterEndOfRecording)
             {
                 Open_Videos_Folder();
@@ -336,7 +336,7 @@ namespace QuaraRia
             string s_TimeStamp = DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss-fff").ToString();
             TakePicture(Properties.Settings.Default.s_Pictures_Folder, s_TimeStamp);
             tipSuccess.Visible = true;
-            timerHideTipSucess.Enabled = true;
+            timerHideTipSuccess.Enabled = true;
             if (Properties.Settings.Default.bOpenImagesFolderAfterPhotoCapture)
             {
                 Open_Pictures_Folder();
@@ -517,22 +517,22 @@ namespace QuaraRia
                             // m_font_index is an index into the font combo's item list, so the
                             // list order must match the order the index was saved against.
                             string fontName = fontComboBox1.Items[inseritem.m_font_index].ToString();
-                            FontStyle cFontySyyle = FontStyle.Regular;
+                            FontStyle cFontStyle = FontStyle.Regular;
                             if (inseritem.m_b_Text_Bold)
                             {
-                                cFontySyyle |= FontStyle.Bold;
+                                cFontStyle |= FontStyle.Bold;
                             }
                             if (inseritem.m_b_Text_Italic)
                             {
-                                cFontySyyle |= FontStyle.Italic;
+                                cFontStyle |= FontStyle.Italic;
                             }
                             if (inseritem.m_b_Text_Underline)
                             {
-                                cFontySyyle |= FontStyle.Underline;
+                                cFontStyle |= FontStyle.Underline;
                             }
                             if (inseritem.m_b_Text_Strikeout)
                             {
-                                cFontySyyle |= FontStyle.Strikeout;
+                                cFontStyle |= FontStyle.Strikeout;
                             }
                             int fontSizetmp = 1;
                             int tmpwidth = inseritem.m_Size * bmp.Width / 100;
@@ -542,15 +542,15 @@ namespace QuaraRia
                             // measured, the size of w and h. With m_Size 0, tmpwidth is 0, or with
                             // an empty text (which measures 0 wide at any size), the loop never
                             // runs, w and h stay 0 and the font is size 1.
-                            while (inseritem.m_sText.Length > 0 && size.Width < (int)tmpwidth)
+                            while (inseritem.m_sText.Length > 0 && size.Width < tmpwidth)
                             {
-                                Font tempFont = new Font(fontName, fontSizetmp, cFontySyyle);
+                                Font tempFont = new Font(fontName, fontSizetmp, cFontStyle);
                                 size = gfx.MeasureString(inseritem.m_sText, tempFont);
-                                if (size.Width < (int)tmpwidth)
+                                if (size.Width < tmpwidth)
                                     fontSizetmp++;
                                 tempFont.Dispose();
                             }
-                            Font font = new Font(fontName, fontSizetmp, cFontySyyle);
+                            Font font = new Font(fontName, fontSizetmp, cFontStyle);
                             float w = size.Width;
                             float h = size.Height;
                             float X = 0, Y = 0;
@@ -577,9 +577,9 @@ namespace QuaraRia
                                     Y = 0;
                                     if (inseritem.m_rotation_angle > 0)
                                     {
-                                        gfx.TranslateTransform((float)bmp.Width / (float)4, (float)h / 2);
+                                        gfx.TranslateTransform((float)bmp.Width / (float)4, h / 2);
                                         gfx.RotateTransform(inseritem.m_rotation_angle);
-                                        gfx.TranslateTransform(-(float)bmp.Width / (float)4, -(float)h / 2);
+                                        gfx.TranslateTransform(-(float)bmp.Width / (float)4, -h / 2);
                                     }
                                     break;
                                 case WatermarkPosition.WIP45:
@@ -587,9 +587,9 @@ namespace QuaraRia
                                     Y = 0;
                                     if (inseritem.m_rotation_angle > 0)
                                     {
-                                        gfx.TranslateTransform((float)bmp.Width / (float)2, (float)h / 2);
+                                        gfx.TranslateTransform((float)bmp.Width / (float)2, h / 2);
                                         gfx.RotateTransform(inseritem.m_rotation_angle);
-                                        gfx.TranslateTransform(-(float)bmp.Width / (float)2, -(float)h / 2);
+                                        gfx.TranslateTransform(-(float)bmp.Width / (float)2, -h / 2);
                                     }
                                     break;
                                 case WatermarkPosition.WIP90:
@@ -597,9 +597,9 @@ namespace QuaraRia
                                     Y = 0;
                                     if (inseritem.m_rotation_angle > 0)
                                     {
-                                        gfx.TranslateTransform((float)(bmp.Width - bmp.Width / 4), (float)h / 2);
+                                        gfx.TranslateTransform((float)(bmp.Width - bmp.Width / 4), h / 2);
                                         gfx.RotateTransform(inseritem.m_rotation_angle);
-                                        gfx.TranslateTransform(-(float)(bmp.Width - bmp.Width / 4), -(float)h / 2);
+                                        gfx.TranslateTransform(-(float)(bmp.Width - bmp.Width / 4), -h / 2);
                                     }
                                     break;
                                 case WatermarkPosition.WIP135:
@@ -617,9 +617,9 @@ namespace QuaraRia
                                     Y = bmp.Height - h;
                                     if (inseritem.m_rotation_angle > 0)
                                     {
-                                        gfx.TranslateTransform((float)(bmp.Width - bmp.Width / 4), (float)bmp.Height - (float)h / 2);
+                                        gfx.TranslateTransform((float)(bmp.Width - bmp.Width / 4), (float)bmp.Height - h / 2);
                                         gfx.RotateTransform(inseritem.m_rotation_angle);
-                                        gfx.TranslateTransform(-(float)(bmp.Width - bmp.Width / 4), -(float)bmp.Height + (float)h / 2);
+                                        gfx.TranslateTransform(-(float)(bmp.Width - bmp.Width / 4), -(float)bmp.Height + h / 2);
                                     }
                                     break;
                                 case WatermarkPosition.WIP225:
@@ -627,9 +627,9 @@ namespace QuaraRia
                                     Y = bmp.Height - h;
                                     if (inseritem.m_rotation_angle > 0)
                                     {
-                                        gfx.TranslateTransform((float)(bmp.Width / 2), (float)(bmp.Height - (float)h / 2));
+                                        gfx.TranslateTransform((float)(bmp.Width / 2), (bmp.Height - h / 2));
                                         gfx.RotateTransform(inseritem.m_rotation_angle);
-                                        gfx.TranslateTransform(-(float)(bmp.Width / 2), -(float)(bmp.Height - (float)h / 2));
+                                        gfx.TranslateTransform(-(float)(bmp.Width / 2), -(bmp.Height - h / 2));
                                     }
                                     break;
                                 case WatermarkPosition.WIP270:
@@ -637,9 +637,9 @@ namespace QuaraRia
                                     Y = bmp.Height - h;
                                     if (inseritem.m_rotation_angle > 0)
                                     {
-                                        gfx.TranslateTransform((float)(bmp.Width / 4), (float)(bmp.Height - (float)h / 2));
+                                        gfx.TranslateTransform((float)(bmp.Width / 4), (bmp.Height - h / 2));
                                         gfx.RotateTransform(inseritem.m_rotation_angle);
-                                        gfx.TranslateTransform(-(float)(bmp.Width / 4), -(float)(bmp.Height - (float)h / 2));
+                                        gfx.TranslateTransform(-(float)(bmp.Width / 4), -(bmp.Height - h / 2));
                                     }
                                     break;
                                 case WatermarkPosition.WIP315:
