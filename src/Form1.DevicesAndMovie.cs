@@ -27,8 +27,6 @@ namespace QuaraRia
                 string sDevice;
                 int startIndex = 0;
                 int iSemicolon = 0;
-                int iDevicesListed = 0;
-                int iDevicesAdded = 0;
                 while (iSemicolon >= 0)
                 {
                     iSemicolon = sDevices.IndexOf(";", startIndex);
@@ -36,13 +34,11 @@ namespace QuaraRia
                     {
                         break;
                     }
-                    iDevicesListed++;
                     sDevice = sDevices.Substring(startIndex, iSemicolon - startIndex);
                     // The device with this exact name is never added to the source list.
                     if (sDevice != "QuaraRia Video Camera")
                     {
                         this.comboBoxVideoSource.Items.Add(sDevice);
-                        iDevicesAdded++;
                     }
                     startIndex = iSemicolon + 1;
                 }
@@ -71,8 +67,6 @@ namespace QuaraRia
                 string sDevice;
                 int startIndex = 0;
                 int iSemicolon = 0;
-                int iDevicesListed = 0;
-                int iDevicesAdded = 0;
                 while (iSemicolon >= 0)
                 {
                     iSemicolon = sDevices.IndexOf(";", startIndex);
@@ -80,12 +74,10 @@ namespace QuaraRia
                     {
                         break;
                     }
-                    iDevicesListed++;
                     sDevice = sDevices.Substring(startIndex, iSemicolon - startIndex);
                     if (sDevice != "QuaraRia Video Camera")
                     {
                         this.comboBoxVideoSource.Items.Add(sDevice);
-                        iDevicesAdded++;
                     }
                     startIndex = iSemicolon + 1;
                 }
@@ -103,7 +95,6 @@ namespace QuaraRia
                 string item;
                 int startIndex = 0;
                 int iSemicolon = 0;
-                int iDevicesListed = 0;
                 while (iSemicolon >= 0)
                 {
                     iSemicolon = sDevices.IndexOf(";", startIndex);
@@ -111,7 +102,6 @@ namespace QuaraRia
                     {
                         break;
                     }
-                    iDevicesListed++;
                     item = sDevices.Substring(startIndex, iSemicolon - startIndex);
                     this.comboBoxAudioDevice.Items.Add(item);
                     startIndex = iSemicolon + 1;
@@ -432,7 +422,7 @@ namespace QuaraRia
                 if (QuaraRia.Properties.Settings.Default.bMuteMovieAudio)
                 {
                     string stmp1 = s_Media_File;
-                    string stmp2 = System.DateTime.Now.ToString("yyyy-MM-dd-hh-mm-ss-fff").ToString();
+                    string stmp2 = System.DateTime.Now.ToString("yyyy-MM-dd-hh-mm-ss-fff");
                     String stmp3 = string.Format("{0}{1}.avi", s_Temp_Path, stmp2);
                     string sCmd = "\"";
                     sCmd += ("ffmpeg.exe");

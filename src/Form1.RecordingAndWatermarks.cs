@@ -137,7 +137,7 @@ namespace QuaraRia
             }
             // The milliseconds in the stamp keep two starts within the same second from sharing a
             // name.
-            string s_TimeStamp = DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss-fff").ToString();
+            string s_TimeStamp = DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss-fff");
             // i_index_closest_resolution must be a valid index into arrayQuaraRiaResolutions.
             bool i_result = RecordMP4(Properties.Settings.Default.bRecordAudio, comboBoxAudioDevice.Text, arrayQuaraRiaResolutions[i_index_closest_resolution].X, arrayQuaraRiaResolutions[i_index_closest_resolution].Y, Properties.Settings.Default.s_Videos_Folder, s_TimeStamp);
             if (!i_result)
@@ -333,7 +333,7 @@ namespace QuaraRia
         {
             // Uses the same stamp format as recordings, so names stay distinct down to the
             // millisecond.
-            string s_TimeStamp = DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss-fff").ToString();
+            string s_TimeStamp = DateTime.Now.ToString("yyyy-MM-dd-HH-mm-ss-fff");
             TakePicture(Properties.Settings.Default.s_Pictures_Folder, s_TimeStamp);
             tipSuccess.Visible = true;
             timerHideTipSuccess.Enabled = true;
@@ -577,9 +577,9 @@ namespace QuaraRia
                                     Y = 0;
                                     if (inseritem.m_rotation_angle > 0)
                                     {
-                                        gfx.TranslateTransform((float)bmp.Width / (float)4, h / 2);
+                                        gfx.TranslateTransform((float)bmp.Width / 4, h / 2);
                                         gfx.RotateTransform(inseritem.m_rotation_angle);
-                                        gfx.TranslateTransform(-(float)bmp.Width / (float)4, -h / 2);
+                                        gfx.TranslateTransform(-(float)bmp.Width / 4, -h / 2);
                                     }
                                     break;
                                 case WatermarkPosition.WIP45:
@@ -587,9 +587,9 @@ namespace QuaraRia
                                     Y = 0;
                                     if (inseritem.m_rotation_angle > 0)
                                     {
-                                        gfx.TranslateTransform((float)bmp.Width / (float)2, h / 2);
+                                        gfx.TranslateTransform((float)bmp.Width / 2, h / 2);
                                         gfx.RotateTransform(inseritem.m_rotation_angle);
-                                        gfx.TranslateTransform(-(float)bmp.Width / (float)2, -h / 2);
+                                        gfx.TranslateTransform(-(float)bmp.Width / 2, -h / 2);
                                     }
                                     break;
                                 case WatermarkPosition.WIP90:

@@ -90,8 +90,7 @@ namespace QuaraRia
 
             checkBoxLoopMovie.Checked = QuaraRia.Properties.Settings.Default.bLoopMovie;
             checkBoxMuteMovieAudio.Checked = QuaraRia.Properties.Settings.Default.bMuteMovieAudio;
-            long i4value = (long)base.Handle;
-            QuaraRia.Properties.Settings.Default.hWndHandle = i4value;
+            QuaraRia.Properties.Settings.Default.hWndHandle = (long)base.Handle;
             QuaraRia.Properties.Settings.Default.Save();
             this.SetKeyboardHook(QuaraRia.Properties.Settings.Default.bHotkeys);
 

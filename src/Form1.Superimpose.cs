@@ -943,7 +943,7 @@ namespace QuaraRia
             int destHeight = (int)(sourceHeight * nPercent);
 
             Bitmap b = new Bitmap(size.Width, size.Height);
-            Graphics g = Graphics.FromImage((Image)b);
+            Graphics g = Graphics.FromImage(b);
             g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
             // Center image relative to the background
             int left = (size.Width - destWidth) / 2;
@@ -952,7 +952,7 @@ namespace QuaraRia
             g.DrawImage(imgToResize, left, top, destWidth, destHeight);
             g.Dispose();
 
-            return (Image)b;
+            return b;
         }
 
         /// <summary>

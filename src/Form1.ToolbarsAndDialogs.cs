@@ -674,20 +674,20 @@ namespace QuaraRia {
 
         private void button2_MouseEnter(object sender, System.EventArgs e) {
             string s = sremove;
-            toolTip1.Show(s,(IWin32Window)button2);
+            toolTip1.Show(s,button2);
         }
 
         private void button2_MouseLeave(object sender, EventArgs e) {
-            toolTip1.Hide((IWin32Window)button2);
+            toolTip1.Hide(button2);
         }
 
         private void button4_MouseEnter(object sender, System.EventArgs e) {
             string s = sremoveall;
-            toolTip1.Show(s, (IWin32Window)button4);
+            toolTip1.Show(s, button4);
         }
 
         private void button4_MouseLeave(object sender, EventArgs e) {
-            toolTip1.Hide((IWin32Window)button4);
+            toolTip1.Hide(button4);
         }
    
         private void exitToolStripMenuItem_Click(object sender, EventArgs e) {

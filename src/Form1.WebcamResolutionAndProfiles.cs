@@ -272,7 +272,7 @@ namespace QuaraRia
                 
                 // "hh" is the 12-hour clock. The date and milliseconds in the name keep successive
                 // outputs apart.
-                string stemp = DateTime.Now.ToString("yyyy-MM-dd-hh-mm-ss-fff").ToString();
+                string stemp = DateTime.Now.ToString("yyyy-MM-dd-hh-mm-ss-fff");
 
                 string output = String.Format("{0}{1}.avi", s_Temp_Path, stemp);
 
