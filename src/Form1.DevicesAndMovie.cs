@@ -141,9 +141,10 @@ namespace QuaraRia
 
 
         /// <summary>
-        /// Returns a new scaled copy that the caller must dispose.
+        /// Returns a new copy stretched to size, without keeping the aspect ratio, that the caller
+        /// must dispose.
         /// </summary>
-        public static Bitmap resizeImage2(Bitmap imgToResize, Size size)
+        public static Bitmap stretchImage(Bitmap imgToResize, Size size)
         {
             return new Bitmap(imgToResize, size);
         }

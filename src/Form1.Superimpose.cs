@@ -235,7 +235,7 @@ namespace QuaraRia
                                             float f_new_height = f_new_width / f_aspect_ratio_now;
                                             int i_new_width = (int)(f_new_width);
                                             int i_new_height = (int)(f_new_height);
-                                            Image img2 = resizeImage2(
+                                            Image img2 = stretchImage(
                                                 bmpWebcamLiveCapture24bits,
                                                 new Size(i_new_width, i_new_height));
 
@@ -322,7 +322,7 @@ namespace QuaraRia
                                             float f_new_height4 = f_new_width4 / f_aspect_ratio_now4;
                                             int i_new_width4 = (int)(f_new_width4);
                                             int i_new_height4 = (int)(f_new_height4);
-                                            Image img24 = resizeImage2(
+                                            Image img24 = stretchImage(
                                                 bmpWebcamLiveCapture24bits,
                                                 new Size(i_new_width4, i_new_height4));
 
@@ -406,7 +406,7 @@ namespace QuaraRia
                                                     arrayQuaraRiaResolutions[i_index_closest_resolution].X,
                                                     arrayQuaraRiaResolutions[i_index_closest_resolution].Y),
                                                 new Size(i_current_webcam_capture_w, i_current_webcam_capture_h));
-                                            Image img_wholePhotoCroppedToFitArea = resizeImage2(bmpWebcamLiveCapture24bits, best_size_wholePhotoCroppedToFitArea);
+                                            Image img_wholePhotoCroppedToFitArea = stretchImage(bmpWebcamLiveCapture24bits, best_size_wholePhotoCroppedToFitArea);
 
                                             int xx_img_wholePhotoCroppedToFitArea = 0;
                                             int yy_img_wholePhotoCroppedToFitArea = 0;
